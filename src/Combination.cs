@@ -10,7 +10,6 @@ using MySql.Data.MySqlClient;
 using MySql.Data.Types;
 using Torvono;
 
-using Torvono.Database;
 using Torvono.Record;
 
 namespace Torvono

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Torvono.Resources;
-using Torvono.Utils;
 using Torvono.Serial;
 using Torvono.Record;
 using System.Threading;
