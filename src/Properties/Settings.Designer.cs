@@ -186,5 +186,14 @@ namespace Torvono.Properties {
                 return ((double)(this["glucoseBasisPostmealExHigh"]));
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("torvono")]
+        public string doctorPassword {
+            get {
+                return ((string)(this["doctorPassword"]));
+            }
+        }
     }
 }
