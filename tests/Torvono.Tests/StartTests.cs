@@ -1,6 +1,3 @@
-using System;
-using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -8,12 +5,6 @@ namespace Torvono.Tests
 {
     public class StartTests
     {
-        static void Click(Form form, string button)
-        {
-            FieldInfo field = form.GetType().GetField(button, BindingFlags.NonPublic | BindingFlags.Instance);
-            ((Button)field.GetValue(form)).PerformClick();
-        }
-
         [Theory]
         [InlineData("btnPatientList", 1)]
         [InlineData("btnPatientNew", 2)]
@@ -21,7 +12,7 @@ namespace Torvono.Tests
         {
             TorvonoStart start = new TorvonoStart();
             start.Show();
-            Click(start, button);
+            Ui.Click(start, button);
 
             Assert.Equal(item, start.SelectedItem);
             Assert.Equal(DialogResult.OK, start.DialogResult);
@@ -31,19 +22,13 @@ namespace Torvono.Tests
         public void MainClosesWhenStartClosesWithoutChoice()
         {
             TorvonoMain main = new TorvonoMain();
-            using (Timer timer = new Timer { Interval = 200 })
-            {
-                // Closes the modal start dialog as a user would, with no choice made.
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
-                        if (form is TorvonoStart) form.Close();
-                };
-                timer.Start();
 
-                // Run returns only once the main window has closed.
-                Application.Run(main);
-            }
+            // Run returns only once the main window has closed.
+            Ui.Answer(() => Application.Run(main), form =>
+            {
+                if (form is TorvonoStart)
+                    form.Close();
+            });
 
             Assert.True(main.IsDisposed);
         }

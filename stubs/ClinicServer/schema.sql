@@ -1,0 +1,14 @@
+-- Stand-in for the clinic server's database: the two tables that DataUpload writes, on MariaDB.
+CREATE TABLE IF NOT EXISTS USER_INFO (
+    USER_ID     VARCHAR(64)  NOT NULL,
+    USER_PW     VARCHAR(64)  NOT NULL,
+    USER_TYPE   INT          NOT NULL,
+    USER_NAME   VARCHAR(64)  NOT NULL,
+    DEVICE_NO   VARCHAR(20)  NOT NULL,
+    CREATE_DATE DATETIME     NULL
+);
+
+CREATE TABLE IF NOT EXISTS PATIENT_LIST (
+    DOCTOR_ID   VARCHAR(64)  NOT NULL,
+    USER_ID     VARCHAR(64)  NOT NULL
+);
