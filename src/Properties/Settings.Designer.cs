@@ -195,5 +195,14 @@ namespace Torvono.Properties {
                 return ((string)(this["doctorPassword"]));
             }
         }
+            
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("/tmp/torvono-serial")]
+        public string pumpPort {
+            get {
+                return ((string)(this["pumpPort"]));
+            }
+        }
     }
 }
