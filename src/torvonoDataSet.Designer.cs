@@ -1,11 +1,1764 @@
 namespace Torvono {
     
     
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class torvonoDataSet : global::System.Data.DataSet {
+        
+        private BloodGlucosesDataTable tableBloodGlucoses;
+        
+        private BolusDataTable tableBolus;
+        
+        private CarbohydratesDataTable tableCarbohydrates;
+        
+        private DailyDataTable tableDaily;
+        
+        private PatientsDataTable tablePatients;
+        
+        private BasalHourDataTable tableBasalHour;
+        
+        private SuspendsDataTable tableSuspends;
+        
+        private TempBasalDataTable tableTempBasal;
+        
+        private AlarmsDataTable tableAlarms;
+        
+        private PrimeDataTable tablePrime;
+        
+        private RefillsDataTable tableRefills;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public torvonoDataSet() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public BloodGlucosesDataTable BloodGlucoses {
+            get {
+                return this.tableBloodGlucoses;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public BolusDataTable Bolus {
+            get {
+                return this.tableBolus;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public CarbohydratesDataTable Carbohydrates {
+            get {
+                return this.tableCarbohydrates;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public DailyDataTable Daily {
+            get {
+                return this.tableDaily;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public PatientsDataTable Patients {
+            get {
+                return this.tablePatients;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public BasalHourDataTable BasalHour {
+            get {
+                return this.tableBasalHour;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public SuspendsDataTable Suspends {
+            get {
+                return this.tableSuspends;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public TempBasalDataTable TempBasal {
+            get {
+                return this.tableTempBasal;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public AlarmsDataTable Alarms {
+            get {
+                return this.tableAlarms;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public PrimeDataTable Prime {
+            get {
+                return this.tablePrime;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public RefillsDataTable Refills {
+            get {
+                return this.tableRefills;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitClass() {
+            this.DataSetName = "torvonoDataSet";
+            this.EnforceConstraints = true;
+            this.tableBloodGlucoses = new BloodGlucosesDataTable();
+            base.Tables.Add(this.tableBloodGlucoses);
+            this.tableBolus = new BolusDataTable();
+            base.Tables.Add(this.tableBolus);
+            this.tableCarbohydrates = new CarbohydratesDataTable();
+            base.Tables.Add(this.tableCarbohydrates);
+            this.tableDaily = new DailyDataTable();
+            base.Tables.Add(this.tableDaily);
+            this.tablePatients = new PatientsDataTable();
+            base.Tables.Add(this.tablePatients);
+            this.tableBasalHour = new BasalHourDataTable();
+            base.Tables.Add(this.tableBasalHour);
+            this.tableSuspends = new SuspendsDataTable();
+            base.Tables.Add(this.tableSuspends);
+            this.tableTempBasal = new TempBasalDataTable();
+            base.Tables.Add(this.tableTempBasal);
+            this.tableAlarms = new AlarmsDataTable();
+            base.Tables.Add(this.tableAlarms);
+            this.tablePrime = new PrimeDataTable();
+            base.Tables.Add(this.tablePrime);
+            this.tableRefills = new RefillsDataTable();
+            base.Tables.Add(this.tableRefills);
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class BloodGlucosesDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnonDate;
+            
+            private global::System.Data.DataColumn columnamount;
+            
+            private global::System.Data.DataColumn columnonDown;
+            
+            private global::System.Data.DataColumn columnpatientID;
+            
+            private global::System.Data.DataColumn columndeviceNo;
+            
+            private global::System.Data.DataColumn columnID;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public BloodGlucosesDataTable() {
+                this.TableName = "BloodGlucoses";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn onDateColumn {
+                get {
+                    return this.columnonDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn amountColumn {
+                get {
+                    return this.columnamount;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn onDownColumn {
+                get {
+                    return this.columnonDown;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn patientIDColumn {
+                get {
+                    return this.columnpatientID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn deviceNoColumn {
+                get {
+                    return this.columndeviceNo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IDColumn {
+                get {
+                    return this.columnID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public BloodGlucosesRow this[int index] {
+                get {
+                    return ((BloodGlucosesRow)(this.Rows[index]));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnonDate = new global::System.Data.DataColumn("onDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnonDate);
+                this.columnamount = new global::System.Data.DataColumn("amount", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnamount);
+                this.columnonDown = new global::System.Data.DataColumn("onDown", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnonDown);
+                this.columnpatientID = new global::System.Data.DataColumn("patientID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnpatientID);
+                this.columndeviceNo = new global::System.Data.DataColumn("deviceNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndeviceNo);
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnID}, true));
+                this.columnID.AutoIncrement = true;
+                this.columnID.AutoIncrementSeed = -1;
+                this.columnID.AutoIncrementStep = -1;
+                this.columnID.AllowDBNull = false;
+                this.columnID.ReadOnly = true;
+                this.columnID.Unique = true;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new BloodGlucosesRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(BloodGlucosesRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class BolusDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnonDate;
+            
+            private global::System.Data.DataColumn columntype;
+            
+            private global::System.Data.DataColumn columnduration;
+            
+            private global::System.Data.DataColumn columnamount;
+            
+            private global::System.Data.DataColumn columnonDown;
+            
+            private global::System.Data.DataColumn columnpatientID;
+            
+            private global::System.Data.DataColumn columndeviceNo;
+            
+            private global::System.Data.DataColumn columnID;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public BolusDataTable() {
+                this.TableName = "Bolus";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn onDateColumn {
+                get {
+                    return this.columnonDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn typeColumn {
+                get {
+                    return this.columntype;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn durationColumn {
+                get {
+                    return this.columnduration;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn amountColumn {
+                get {
+                    return this.columnamount;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn onDownColumn {
+                get {
+                    return this.columnonDown;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn patientIDColumn {
+                get {
+                    return this.columnpatientID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn deviceNoColumn {
+                get {
+                    return this.columndeviceNo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IDColumn {
+                get {
+                    return this.columnID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public BolusRow this[int index] {
+                get {
+                    return ((BolusRow)(this.Rows[index]));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnonDate = new global::System.Data.DataColumn("onDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnonDate);
+                this.columntype = new global::System.Data.DataColumn("type", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntype);
+                this.columnduration = new global::System.Data.DataColumn("duration", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnduration);
+                this.columnamount = new global::System.Data.DataColumn("amount", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnamount);
+                this.columnonDown = new global::System.Data.DataColumn("onDown", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnonDown);
+                this.columnpatientID = new global::System.Data.DataColumn("patientID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnpatientID);
+                this.columndeviceNo = new global::System.Data.DataColumn("deviceNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndeviceNo);
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnID}, true));
+                this.columnID.AutoIncrement = true;
+                this.columnID.AutoIncrementSeed = -1;
+                this.columnID.AutoIncrementStep = -1;
+                this.columnID.AllowDBNull = false;
+                this.columnID.ReadOnly = true;
+                this.columnID.Unique = true;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new BolusRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(BolusRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class CarbohydratesDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnonDate;
+            
+            private global::System.Data.DataColumn columnamount;
+            
+            private global::System.Data.DataColumn columnonDown;
+            
+            private global::System.Data.DataColumn columnpatientID;
+            
+            private global::System.Data.DataColumn columndeviceNo;
+            
+            private global::System.Data.DataColumn columnID;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CarbohydratesDataTable() {
+                this.TableName = "Carbohydrates";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn onDateColumn {
+                get {
+                    return this.columnonDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn amountColumn {
+                get {
+                    return this.columnamount;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn onDownColumn {
+                get {
+                    return this.columnonDown;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn patientIDColumn {
+                get {
+                    return this.columnpatientID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn deviceNoColumn {
+                get {
+                    return this.columndeviceNo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IDColumn {
+                get {
+                    return this.columnID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CarbohydratesRow this[int index] {
+                get {
+                    return ((CarbohydratesRow)(this.Rows[index]));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnonDate = new global::System.Data.DataColumn("onDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnonDate);
+                this.columnamount = new global::System.Data.DataColumn("amount", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnamount);
+                this.columnonDown = new global::System.Data.DataColumn("onDown", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnonDown);
+                this.columnpatientID = new global::System.Data.DataColumn("patientID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnpatientID);
+                this.columndeviceNo = new global::System.Data.DataColumn("deviceNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndeviceNo);
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnID}, true));
+                this.columnID.AutoIncrement = true;
+                this.columnID.AutoIncrementSeed = -1;
+                this.columnID.AutoIncrementStep = -1;
+                this.columnID.AllowDBNull = false;
+                this.columnID.ReadOnly = true;
+                this.columnID.Unique = true;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new CarbohydratesRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(CarbohydratesRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class DailyDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnonDate;
+            
+            private global::System.Data.DataColumn columnbasal;
+            
+            private global::System.Data.DataColumn columnbolus;
+            
+            private global::System.Data.DataColumn columntotal;
+            
+            private global::System.Data.DataColumn columnonDown;
+            
+            private global::System.Data.DataColumn columnpatientID;
+            
+            private global::System.Data.DataColumn columndeviceNo;
+            
+            private global::System.Data.DataColumn columnID;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DailyDataTable() {
+                this.TableName = "Daily";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn onDateColumn {
+                get {
+                    return this.columnonDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn basalColumn {
+                get {
+                    return this.columnbasal;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn bolusColumn {
+                get {
+                    return this.columnbolus;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn totalColumn {
+                get {
+                    return this.columntotal;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn onDownColumn {
+                get {
+                    return this.columnonDown;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn patientIDColumn {
+                get {
+                    return this.columnpatientID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn deviceNoColumn {
+                get {
+                    return this.columndeviceNo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IDColumn {
+                get {
+                    return this.columnID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DailyRow this[int index] {
+                get {
+                    return ((DailyRow)(this.Rows[index]));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnonDate = new global::System.Data.DataColumn("onDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnonDate);
+                this.columnbasal = new global::System.Data.DataColumn("basal", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnbasal);
+                this.columnbolus = new global::System.Data.DataColumn("bolus", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnbolus);
+                this.columntotal = new global::System.Data.DataColumn("total", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntotal);
+                this.columnonDown = new global::System.Data.DataColumn("onDown", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnonDown);
+                this.columnpatientID = new global::System.Data.DataColumn("patientID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnpatientID);
+                this.columndeviceNo = new global::System.Data.DataColumn("deviceNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndeviceNo);
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnID}, true));
+                this.columnID.AutoIncrement = true;
+                this.columnID.AutoIncrementSeed = -1;
+                this.columnID.AutoIncrementStep = -1;
+                this.columnID.AllowDBNull = false;
+                this.columnID.ReadOnly = true;
+                this.columnID.Unique = true;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new DailyRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(DailyRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class PatientsDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnID;
+            
+            private global::System.Data.DataColumn columnuser_name;
+            
+            private global::System.Data.DataColumn columndevice_no;
+            
+            private global::System.Data.DataColumn columnonDate;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PatientsDataTable() {
+                this.TableName = "Patients";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IDColumn {
+                get {
+                    return this.columnID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn user_nameColumn {
+                get {
+                    return this.columnuser_name;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn device_noColumn {
+                get {
+                    return this.columndevice_no;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn onDateColumn {
+                get {
+                    return this.columnonDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PatientsRow this[int index] {
+                get {
+                    return ((PatientsRow)(this.Rows[index]));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID);
+                this.columnuser_name = new global::System.Data.DataColumn("user_name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnuser_name);
+                this.columndevice_no = new global::System.Data.DataColumn("device_no", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndevice_no);
+                this.columnonDate = new global::System.Data.DataColumn("onDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnonDate);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnID}, true));
+                this.columnID.AutoIncrement = true;
+                this.columnID.AutoIncrementSeed = -1;
+                this.columnID.AutoIncrementStep = -1;
+                this.columnID.AllowDBNull = false;
+                this.columnID.ReadOnly = true;
+                this.columnID.Unique = true;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new PatientsRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(PatientsRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class BasalHourDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnonDate;
+            
+            private global::System.Data.DataColumn columnamount;
+            
+            private global::System.Data.DataColumn columnonDown;
+            
+            private global::System.Data.DataColumn columnpatientID;
+            
+            private global::System.Data.DataColumn columndeviceNo;
+            
+            private global::System.Data.DataColumn columnID;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public BasalHourDataTable() {
+                this.TableName = "BasalHour";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn onDateColumn {
+                get {
+                    return this.columnonDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn amountColumn {
+                get {
+                    return this.columnamount;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn onDownColumn {
+                get {
+                    return this.columnonDown;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn patientIDColumn {
+                get {
+                    return this.columnpatientID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn deviceNoColumn {
+                get {
+                    return this.columndeviceNo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IDColumn {
+                get {
+                    return this.columnID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public BasalHourRow this[int index] {
+                get {
+                    return ((BasalHourRow)(this.Rows[index]));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnonDate = new global::System.Data.DataColumn("onDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnonDate);
+                this.columnamount = new global::System.Data.DataColumn("amount", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnamount);
+                this.columnonDown = new global::System.Data.DataColumn("onDown", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnonDown);
+                this.columnpatientID = new global::System.Data.DataColumn("patientID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnpatientID);
+                this.columndeviceNo = new global::System.Data.DataColumn("deviceNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndeviceNo);
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnID}, true));
+                this.columnID.AutoIncrement = true;
+                this.columnID.AutoIncrementSeed = -1;
+                this.columnID.AutoIncrementStep = -1;
+                this.columnID.AllowDBNull = false;
+                this.columnID.ReadOnly = true;
+                this.columnID.Unique = true;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new BasalHourRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(BasalHourRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class SuspendsDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnonDate;
+            
+            private global::System.Data.DataColumn columnonDown;
+            
+            private global::System.Data.DataColumn columnpatientID;
+            
+            private global::System.Data.DataColumn columndeviceNo;
+            
+            private global::System.Data.DataColumn columnID;
+            
+            private global::System.Data.DataColumn columncode;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SuspendsDataTable() {
+                this.TableName = "Suspends";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn onDateColumn {
+                get {
+                    return this.columnonDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn onDownColumn {
+                get {
+                    return this.columnonDown;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn patientIDColumn {
+                get {
+                    return this.columnpatientID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn deviceNoColumn {
+                get {
+                    return this.columndeviceNo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IDColumn {
+                get {
+                    return this.columnID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn codeColumn {
+                get {
+                    return this.columncode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SuspendsRow this[int index] {
+                get {
+                    return ((SuspendsRow)(this.Rows[index]));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnonDate = new global::System.Data.DataColumn("onDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnonDate);
+                this.columnonDown = new global::System.Data.DataColumn("onDown", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnonDown);
+                this.columnpatientID = new global::System.Data.DataColumn("patientID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnpatientID);
+                this.columndeviceNo = new global::System.Data.DataColumn("deviceNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndeviceNo);
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID);
+                this.columncode = new global::System.Data.DataColumn("code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columncode);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnID}, true));
+                this.columnID.AutoIncrement = true;
+                this.columnID.AutoIncrementSeed = -1;
+                this.columnID.AutoIncrementStep = -1;
+                this.columnID.AllowDBNull = false;
+                this.columnID.ReadOnly = true;
+                this.columnID.Unique = true;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new SuspendsRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(SuspendsRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class TempBasalDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnonDate;
+            
+            private global::System.Data.DataColumn columncode;
+            
+            private global::System.Data.DataColumn columnamount;
+            
+            private global::System.Data.DataColumn columnonDown;
+            
+            private global::System.Data.DataColumn columnID;
+            
+            private global::System.Data.DataColumn columnpatientID;
+            
+            private global::System.Data.DataColumn columndeviceNo;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TempBasalDataTable() {
+                this.TableName = "TempBasal";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn onDateColumn {
+                get {
+                    return this.columnonDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn codeColumn {
+                get {
+                    return this.columncode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn amountColumn {
+                get {
+                    return this.columnamount;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn onDownColumn {
+                get {
+                    return this.columnonDown;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IDColumn {
+                get {
+                    return this.columnID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn patientIDColumn {
+                get {
+                    return this.columnpatientID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn deviceNoColumn {
+                get {
+                    return this.columndeviceNo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TempBasalRow this[int index] {
+                get {
+                    return ((TempBasalRow)(this.Rows[index]));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnonDate = new global::System.Data.DataColumn("onDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnonDate);
+                this.columncode = new global::System.Data.DataColumn("code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columncode);
+                this.columnamount = new global::System.Data.DataColumn("amount", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnamount);
+                this.columnonDown = new global::System.Data.DataColumn("onDown", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnonDown);
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID);
+                this.columnpatientID = new global::System.Data.DataColumn("patientID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnpatientID);
+                this.columndeviceNo = new global::System.Data.DataColumn("deviceNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndeviceNo);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnID}, true));
+                this.columnID.AutoIncrement = true;
+                this.columnID.AutoIncrementSeed = -1;
+                this.columnID.AutoIncrementStep = -1;
+                this.columnID.AllowDBNull = false;
+                this.columnID.ReadOnly = true;
+                this.columnID.Unique = true;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new TempBasalRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(TempBasalRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class AlarmsDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnonDate;
+            
+            private global::System.Data.DataColumn columnonDown;
+            
+            private global::System.Data.DataColumn columnpatientID;
+            
+            private global::System.Data.DataColumn columndeviceNo;
+            
+            private global::System.Data.DataColumn columnID;
+            
+            private global::System.Data.DataColumn columnalarm;
+            
+            private global::System.Data.DataColumn columnamount;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public AlarmsDataTable() {
+                this.TableName = "Alarms";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn onDateColumn {
+                get {
+                    return this.columnonDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn onDownColumn {
+                get {
+                    return this.columnonDown;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn patientIDColumn {
+                get {
+                    return this.columnpatientID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn deviceNoColumn {
+                get {
+                    return this.columndeviceNo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IDColumn {
+                get {
+                    return this.columnID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn alarmColumn {
+                get {
+                    return this.columnalarm;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn amountColumn {
+                get {
+                    return this.columnamount;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public AlarmsRow this[int index] {
+                get {
+                    return ((AlarmsRow)(this.Rows[index]));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnonDate = new global::System.Data.DataColumn("onDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnonDate);
+                this.columnonDown = new global::System.Data.DataColumn("onDown", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnonDown);
+                this.columnpatientID = new global::System.Data.DataColumn("patientID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnpatientID);
+                this.columndeviceNo = new global::System.Data.DataColumn("deviceNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndeviceNo);
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID);
+                this.columnalarm = new global::System.Data.DataColumn("alarm", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnalarm);
+                this.columnamount = new global::System.Data.DataColumn("amount", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnamount);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnID}, true));
+                this.columnID.AutoIncrement = true;
+                this.columnID.AutoIncrementSeed = -1;
+                this.columnID.AutoIncrementStep = -1;
+                this.columnID.AllowDBNull = false;
+                this.columnID.ReadOnly = true;
+                this.columnID.Unique = true;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new AlarmsRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(AlarmsRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class PrimeDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnonDate;
+            
+            private global::System.Data.DataColumn columnamount;
+            
+            private global::System.Data.DataColumn columnonDown;
+            
+            private global::System.Data.DataColumn columnpatientID;
+            
+            private global::System.Data.DataColumn columndeviceNo;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PrimeDataTable() {
+                this.TableName = "Prime";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn onDateColumn {
+                get {
+                    return this.columnonDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn amountColumn {
+                get {
+                    return this.columnamount;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn onDownColumn {
+                get {
+                    return this.columnonDown;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn patientIDColumn {
+                get {
+                    return this.columnpatientID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn deviceNoColumn {
+                get {
+                    return this.columndeviceNo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PrimeRow this[int index] {
+                get {
+                    return ((PrimeRow)(this.Rows[index]));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnonDate = new global::System.Data.DataColumn("onDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnonDate);
+                this.columnamount = new global::System.Data.DataColumn("amount", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnamount);
+                this.columnonDown = new global::System.Data.DataColumn("onDown", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnonDown);
+                this.columnpatientID = new global::System.Data.DataColumn("patientID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnpatientID);
+                this.columndeviceNo = new global::System.Data.DataColumn("deviceNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndeviceNo);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new PrimeRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(PrimeRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class RefillsDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnonDate;
+            
+            private global::System.Data.DataColumn columnamount;
+            
+            private global::System.Data.DataColumn columnonDown;
+            
+            private global::System.Data.DataColumn columnpatientID;
+            
+            private global::System.Data.DataColumn columndeviceNo;
+            
+            private global::System.Data.DataColumn columnID;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public RefillsDataTable() {
+                this.TableName = "Refills";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn onDateColumn {
+                get {
+                    return this.columnonDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn amountColumn {
+                get {
+                    return this.columnamount;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn onDownColumn {
+                get {
+                    return this.columnonDown;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn patientIDColumn {
+                get {
+                    return this.columnpatientID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn deviceNoColumn {
+                get {
+                    return this.columndeviceNo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IDColumn {
+                get {
+                    return this.columnID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public RefillsRow this[int index] {
+                get {
+                    return ((RefillsRow)(this.Rows[index]));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnonDate = new global::System.Data.DataColumn("onDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnonDate);
+                this.columnamount = new global::System.Data.DataColumn("amount", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnamount);
+                this.columnonDown = new global::System.Data.DataColumn("onDown", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnonDown);
+                this.columnpatientID = new global::System.Data.DataColumn("patientID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnpatientID);
+                this.columndeviceNo = new global::System.Data.DataColumn("deviceNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndeviceNo);
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnID}, true));
+                this.columnID.AutoIncrement = true;
+                this.columnID.AutoIncrementSeed = -1;
+                this.columnID.AutoIncrementStep = -1;
+                this.columnID.AllowDBNull = false;
+                this.columnID.ReadOnly = true;
+                this.columnID.Unique = true;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new RefillsRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(RefillsRow);
+            }
+        }
+        
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class BloodGlucosesRow : global::System.Data.DataRow {
+            
+            private BloodGlucosesDataTable tableBloodGlucoses;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal BloodGlucosesRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableBloodGlucoses = ((BloodGlucosesDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime onDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableBloodGlucoses.onDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("\'BloodGlucoses\' 테이블의 \'onDate\' 열의 값이 DBNull입니다.", e);
+                    }
+                }
+                set {
+                    this[this.tableBloodGlucoses.onDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double amount {
+                get {
+                    try {
+                        return ((double)(this[this.tableBloodGlucoses.amountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("\'BloodGlucoses\' 테이블의 \'amount\' 열의 값이 DBNull입니다.", e);
+                    }
+                }
+                set {
+                    this[this.tableBloodGlucoses.amountColumn] = value;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class BolusRow : global::System.Data.DataRow {
+            
+            private BolusDataTable tableBolus;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal BolusRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableBolus = ((BolusDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime onDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableBolus.onDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("\'Bolus\' 테이블의 \'onDate\' 열의 값이 DBNull입니다.", e);
+                    }
+                }
+                set {
+                    this[this.tableBolus.onDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string type {
+                get {
+                    try {
+                        return ((string)(this[this.tableBolus.typeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("\'Bolus\' 테이블의 \'type\' 열의 값이 DBNull입니다.", e);
+                    }
+                }
+                set {
+                    this[this.tableBolus.typeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double amount {
+                get {
+                    try {
+                        return ((double)(this[this.tableBolus.amountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("\'Bolus\' 테이블의 \'amount\' 열의 값이 DBNull입니다.", e);
+                    }
+                }
+                set {
+                    this[this.tableBolus.amountColumn] = value;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class CarbohydratesRow : global::System.Data.DataRow {
+            
+            private CarbohydratesDataTable tableCarbohydrates;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal CarbohydratesRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableCarbohydrates = ((CarbohydratesDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime onDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableCarbohydrates.onDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("\'Carbohydrates\' 테이블의 \'onDate\' 열의 값이 DBNull입니다.", e);
+                    }
+                }
+                set {
+                    this[this.tableCarbohydrates.onDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double amount {
+                get {
+                    try {
+                        return ((double)(this[this.tableCarbohydrates.amountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("\'Carbohydrates\' 테이블의 \'amount\' 열의 값이 DBNull입니다.", e);
+                    }
+                }
+                set {
+                    this[this.tableCarbohydrates.amountColumn] = value;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class DailyRow : global::System.Data.DataRow {
+            
+            private DailyDataTable tableDaily;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal DailyRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableDaily = ((DailyDataTable)(this.Table));
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class PatientsRow : global::System.Data.DataRow {
+            
+            private PatientsDataTable tablePatients;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal PatientsRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tablePatients = ((PatientsDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ID {
+                get {
+                    return ((int)(this[this.tablePatients.IDColumn]));
+                }
+                set {
+                    this[this.tablePatients.IDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string user_name {
+                get {
+                    try {
+                        return ((string)(this[this.tablePatients.user_nameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("\'Patients\' 테이블의 \'user_name\' 열의 값이 DBNull입니다.", e);
+                    }
+                }
+                set {
+                    this[this.tablePatients.user_nameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string device_no {
+                get {
+                    try {
+                        return ((string)(this[this.tablePatients.device_noColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("\'Patients\' 테이블의 \'device_no\' 열의 값이 DBNull입니다.", e);
+                    }
+                }
+                set {
+                    this[this.tablePatients.device_noColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime onDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tablePatients.onDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("\'Patients\' 테이블의 \'onDate\' 열의 값이 DBNull입니다.", e);
+                    }
+                }
+                set {
+                    this[this.tablePatients.onDateColumn] = value;
+                }
+            }
+        }
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class PrimeRow : global::System.Data.DataRow {
+            private PrimeDataTable tablePrime;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal PrimeRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tablePrime = ((PrimeDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime onDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tablePrime.onDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("\'Prime\' 테이블의 \'onDate\' 열의 값이 DBNull입니다.", e);
+                    }
+                }
+                set {
+                    this[this.tablePrime.onDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double amount {
+                get {
+                    try {
+                        return ((double)(this[this.tablePrime.amountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("\'Prime\' 테이블의 \'amount\' 열의 값이 DBNull입니다.", e);
+                    }
+                }
+                set {
+                    this[this.tablePrime.amountColumn] = value;
+                }
+            }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.DateTime onDown {
@@ -1015,6 +2768,175 @@ namespace Torvono {
                 get {
                     return this.eventAction;
                 }
+            }
+        }
+    }
+}
+
+namespace Torvono.torvonoDataSetTableAdapters
+{
+    using System;
+    using System.ComponentModel;
+    using System.Data;
+    using System.Data.SqlServerCe;
+
+    /// <summary>
+    /// What the table adapters share: ClearBeforeFill, and running one select on the local
+    /// database (Settings.torvonoConnectionString) into a table.
+    /// </summary>
+    [DesignerCategory("code")]
+    public abstract class TableAdapterBase : Component
+    {
+        /// <summary>
+        /// The filter of the FillByPatientID and GetDataByPatientID* selects: one patient, onDate
+        /// from @from to @to, both ends included. Dates are "yyyy-MM-dd HH:mm:ss" text, which
+        /// compares in date order.
+        /// </summary>
+        protected const string ByPatientID = " WHERE patientID = @patientID AND onDate >= @from AND onDate <= @to";
+
+        private bool _clearBeforeFill = true;
+
+        /// <summary>
+        /// When true, Fill and FillByPatientID empty the table before adding the selected rows.
+        /// </summary>
+        public bool ClearBeforeFill
+        {
+            get { return _clearBeforeFill; }
+            set { _clearBeforeFill = value; }
+        }
+
+        /// <summary>
+        /// Runs selectText into dataTable, emptied first when ClearBeforeFill is set, and returns
+        /// the number of rows added. namesAndValues are parameter names each followed by its
+        /// value.
+        /// </summary>
+        protected int FillTable(DataTable dataTable, string selectText, params object[] namesAndValues)
+        {
+            if (ClearBeforeFill)
+                dataTable.Clear();
+            using (SqlCeConnection connection = new SqlCeConnection(Properties.Settings.Default.torvonoConnectionString))
+            {
+                connection.Open();
+                SqlCeCommand command = new SqlCeCommand(selectText, connection);
+                for (int i = 0; i < namesAndValues.Length; i += 2)
+                    command.Parameters.AddWithValue((string)namesAndValues[i], namesAndValues[i + 1]);
+                SqlCeDataAdapter adapter = new SqlCeDataAdapter();
+                adapter.SelectCommand = command;
+                return adapter.Fill(dataTable);
+            }
+        }
+    }
+
+    public class BloodGlucosesTableAdapter : TableAdapterBase
+    {
+        private const string Select = "SELECT onDate, amount, onDown, patientID, deviceNo, ID FROM BloodGlucoses";
+
+        public virtual int Fill(torvonoDataSet.BloodGlucosesDataTable dataTable)
+        {
+            return FillTable(dataTable, Select + " ORDER BY onDate, ID");
+        }
+
+        public virtual int FillByPatientID(torvonoDataSet.BloodGlucosesDataTable dataTable, int patientID, DateTime from, DateTime to)
+        {
+            return FillTable(dataTable, Select + ByPatientID + " ORDER BY onDate, ID",
+                "@patientID", patientID, "@from", from, "@to", to);
+        }
+
+        /// <summary>
+        /// The rows of FillByPatientID, newest first, in a new table.
+        /// </summary>
+        public virtual torvonoDataSet.BloodGlucosesDataTable GetDataByPatientIDDesc(int patientID, DateTime from, DateTime to)
+        {
+            torvonoDataSet.BloodGlucosesDataTable dataTable = new torvonoDataSet.BloodGlucosesDataTable();
+            FillTable(dataTable, Select + ByPatientID + " ORDER BY onDate DESC, ID DESC",
+                "@patientID", patientID, "@from", from, "@to", to);
+            return dataTable;
+        }
+    }
+
+    /// <summary>
+    /// Bolus amounts are stored times 100 (see DBA.InsertBolus); the selects return units.
+    /// </summary>
+    public class BolusTableAdapter : TableAdapterBase
+    {
+        private const string Select = "SELECT onDate, type, duration, amount / 100.0 AS amount, onDown, patientID, deviceNo, ID FROM Bolus";
+
+        public virtual int Fill(torvonoDataSet.BolusDataTable dataTable)
+        {
+            return FillTable(dataTable, Select + " ORDER BY onDate, ID");
+        }
+
+        public virtual int FillByPatientID(torvonoDataSet.BolusDataTable dataTable, int patientID, DateTime from, DateTime to)
+        {
+            return FillTable(dataTable, Select + ByPatientID + " ORDER BY onDate, ID",
+                "@patientID", patientID, "@from", from, "@to", to);
+        }
+    }
+
+    public class CarbohydratesTableAdapter : TableAdapterBase
+    {
+        private const string Select = "SELECT onDate, amount, onDown, patientID, deviceNo, ID FROM Carbohydrates";
+
+        public virtual int Fill(torvonoDataSet.CarbohydratesDataTable dataTable)
+        {
+            return FillTable(dataTable, Select + " ORDER BY onDate, ID");
+        }
+
+        public virtual int FillByPatientID(torvonoDataSet.CarbohydratesDataTable dataTable, int patientID, DateTime from, DateTime to)
+        {
+            return FillTable(dataTable, Select + ByPatientID + " ORDER BY onDate, ID",
+                "@patientID", patientID, "@from", from, "@to", to);
+        }
+    }
+
+    /// <summary>
+    /// Hourly basal amounts are stored times 100 (see DBA.InsertBasalHour); the selects return
+    /// units.
+    /// </summary>
+    public class BasalHourTableAdapter : TableAdapterBase
+    {
+        private const string Select = "SELECT onDate, amount / 100.0 AS amount, onDown, patientID, deviceNo, ID FROM BasalHour";
+
+        public virtual int Fill(torvonoDataSet.BasalHourDataTable dataTable)
+        {
+            return FillTable(dataTable, Select + " ORDER BY onDate, ID");
+        }
+
+        public virtual int FillByPatientID(torvonoDataSet.BasalHourDataTable dataTable, int patientID, DateTime from, DateTime to)
+        {
+            return FillTable(dataTable, Select + ByPatientID + " ORDER BY onDate, ID",
+                "@patientID", patientID, "@from", from, "@to", to);
+        }
+    }
+
+    /// <summary>
+    /// InsulinBolus keeps one for its Daily binding; nothing fills Daily yet.
+    /// </summary>
+    public class DailyTableAdapter : TableAdapterBase
+    {
+    }
+
+    public class PatientsTableAdapter : TableAdapterBase
+    {
+        public virtual int Fill(torvonoDataSet.PatientsDataTable dataTable)
+        {
+            return FillTable(dataTable, "SELECT ID, user_name, device_no, onDate FROM Patients ORDER BY ID");
+        }
+
+        /// <summary>
+        /// Adds a patient; the database numbers it. Returns the number of rows added.
+        /// </summary>
+        public virtual int Insert(string user_name, string device_no, DateTime? onDate)
+        {
+            using (SqlCeConnection connection = new SqlCeConnection(Properties.Settings.Default.torvonoConnectionString))
+            {
+                connection.Open();
+                SqlCeCommand command = new SqlCeCommand(
+                    "INSERT INTO Patients (user_name, device_no, onDate) VALUES (@user_name, @device_no, @onDate)", connection);
+                command.Parameters.AddWithValue("@user_name", (object)user_name ?? DBNull.Value);
+                command.Parameters.AddWithValue("@device_no", (object)device_no ?? DBNull.Value);
+                command.Parameters.AddWithValue("@onDate", onDate.HasValue ? (object)onDate.Value : DBNull.Value);
+                return command.ExecuteNonQuery();
             }
         }
     }
