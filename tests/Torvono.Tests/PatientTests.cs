@@ -11,18 +11,13 @@ namespace Torvono.Tests
         /// </summary>
         static TorvonoMain Start(string button, Action<Form> answer)
         {
-            TorvonoMain main = new TorvonoMain();
-            Ui.Answer(() => Application.Run(main), form =>
+            return Ui.RunMain(form =>
             {
                 if (form is TorvonoStart)
                     Ui.Click(form, button);
-                else if (form != main)
-                {
+                else
                     answer(form);
-                    main.BeginInvoke((Action)main.Close);
-                }
             });
-            return main;
         }
 
         [Fact]

@@ -49,6 +49,37 @@ namespace Torvono.Tests
             }
         }
 
+        /// <summary>
+        /// Runs the program's main window: answer handles every dialog it opens (the start
+        /// dialog first), ready then acts on the window, and the window closes.
+        /// </summary>
+        public static TorvonoMain RunMain(Action<Form> answer, Action<TorvonoMain> ready = null)
+        {
+            TorvonoMain main = new TorvonoMain();
+            main.Shown += (s, e) => main.BeginInvoke((Action)(() =>
+            {
+                ready?.Invoke(main);
+                main.Close();
+            }));
+            Answer(() => Application.Run(main), form =>
+            {
+                if (form != main)
+                    answer(form);
+            });
+            return main;
+        }
+
+        /// <summary>
+        /// Answers the start dialog with the patient list and chooses the first patient.
+        /// </summary>
+        public static void ChooseFirstPatient(Form form)
+        {
+            if (form is TorvonoStart)
+                Click(form, "btnPatientList");
+            else if (form is PatientList)
+                Click(form, "btnOK");
+        }
+
         public static object Get(object owner, string field)
         {
             for (Type type = owner.GetType(); type != null; type = type.BaseType)
