@@ -1,0 +1,92 @@
+using System;
+using System.Data;
+using System.Linq;
+using Torvono.Record;
+using Torvono.torvonoDataSetTableAdapters;
+using Xunit;
+
+namespace Torvono.Tests
+{
+    /// <summary>
+    /// The rules of the local database that the download and the screens rest on, through DBA
+    /// and the table adapters.
+    /// </summary>
+    public class DatabaseTests
+    {
+        static readonly DateTime Day = new DateTime(2026, 12, 1);
+
+        static double[] Amounts(DataTable table)
+        {
+            return table.Rows.Cast<DataRow>().Select(row => (double)row["amount"]).ToArray();
+        }
+
+        public DatabaseTests()
+        {
+            Seed.Patients();
+        }
+
+        [Fact]
+        public void BolusComesBackDividedBy100ForThePatientInsideTheRange()
+        {
+            new DBA().InsertBolus(Seed.List(
+                Seed.Record(Day.AddHours(8), 1.25),
+                Seed.Record(Day.AddDays(1).AddHours(23).AddMinutes(59).AddSeconds(59), 2.5),
+                Seed.Record(Day.AddDays(2), 4),
+                Seed.Record(Day.AddHours(9), 3, patientID: 2)));
+
+            torvonoDataSet data = new torvonoDataSet();
+            new BolusTableAdapter().FillByPatientID(data.Bolus, Seed.PatientID, Day, Day.AddDays(1).AddHours(23).AddMinutes(59).AddSeconds(59));
+
+            Assert.Equal(new[] { 1.25, 2.5 }, Amounts(data.Bolus));
+        }
+
+        [Fact]
+        public void ImportReplacesFromItsEarliestRecordAndKeepsOlderRows()
+        {
+            DBA dba = new DBA();
+            dba.InsertBloodGlucose(Seed.List(
+                Seed.Record(Day.AddHours(7), 100),
+                Seed.Record(Day.AddDays(1).AddHours(7), 110),
+                Seed.Record(Day.AddDays(2).AddHours(7), 120)));
+            dba.InsertBloodGlucose(Seed.List(
+                Seed.Record(Day.AddDays(1).AddHours(7), 111),
+                Seed.Record(Day.AddDays(3).AddHours(7), 130)));
+
+            torvonoDataSet data = new torvonoDataSet();
+            new BloodGlucosesTableAdapter().FillByPatientID(data.BloodGlucoses, Seed.PatientID, Day, Day.AddDays(4));
+
+            Assert.Equal(new[] { 100.0, 111, 130 }, Amounts(data.BloodGlucoses));
+        }
+
+        [Fact]
+        public void GlucoseUnitIsInsertedThenUpdatedAndZoneKeptWithTheScreensTypes()
+        {
+            DBA dba = new DBA();
+            dba.setGlocuseUnit(Seed.DeviceNo, 1);
+            dba.setGlocuseUnit(Seed.DeviceNo, 0);
+            dba.setGlocuseZone(Seed.DeviceNo, 180, 72);
+
+            DataTable configures = dba.getConfigures(Seed.DeviceNo);
+
+            Assert.Equal(1, configures.Rows.Count);
+            Assert.Equal(0, (int)configures.Rows[0]["unit"]);
+            Assert.Equal(180.0, (double)configures.Rows[0]["bgHigh"]);
+            Assert.Equal(72.0, (double)configures.Rows[0]["bgLow"]);
+            Assert.Equal(0, dba.getGlocuseUnit(Seed.DeviceNo));
+            Assert.Equal(-1, dba.getGlocuseUnit("NONE"));
+        }
+
+        [Fact]
+        public void GlucoseByPatientDescendingIsNewestFirst()
+        {
+            new DBA().InsertBloodGlucose(Seed.List(
+                Seed.Record(Day.AddHours(7), 100),
+                Seed.Record(Day.AddHours(12), 140),
+                Seed.Record(Day.AddHours(9), 120)));
+
+            torvonoDataSet.BloodGlucosesDataTable table = new BloodGlucosesTableAdapter().GetDataByPatientIDDesc(Seed.PatientID, Day, Day.AddDays(1));
+
+            Assert.Equal(new[] { 140.0, 120, 100 }, Amounts(table));
+        }
+    }
+}
