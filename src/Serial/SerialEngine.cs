@@ -46,7 +46,7 @@ namespace Torvono.Serial
         /// </summary>
         public void ResetBuffer()
         {
-            serialPort.ReadExisting();
+            if (serialPort.BytesToRead > 0) serialPort.ReadExisting();
             serialPort.DiscardInBuffer();
             serialPort.DiscardOutBuffer();
             ResetBufferR();
@@ -505,8 +505,8 @@ namespace Torvono.Serial
 
             SetParamInt(crc);
 
+            bufferW[5 + length] = 46;
             bufferW[6 + length] = 46;
-            bufferW[7 + length] = 46;
 
             try
             {
