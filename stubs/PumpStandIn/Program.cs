@@ -2,9 +2,9 @@
 // (the real pump sits behind a Bluetooth serial port) and answers Torvono's requests from its own
 // state, so the pump screens can be run and tested without a pump.
 //
-//   socat pty,raw,echo=0,link=/tmp/pumpA pty,raw,echo=0,link=/tmp/pumpB &
-//   mono PumpStandIn.exe /tmp/pumpB 2612140001 sample-history.txt
-//   LD_PRELOAD=stubs/ptyioctl/ptyioctl.so mono Torvono.exe   (serial port /tmp/pumpA)
+//   socat pty,raw,echo=0,link=/tmp/torvono-serial pty,raw,echo=0,link=/tmp/torvono-serial-pump &
+//   mono PumpStandIn.exe /tmp/torvono-serial-pump TV26120042 sample-history.txt
+//   LD_PRELOAD=stubs/ptyioctl/ptyioctl.so mono Torvono.exe   (serial port /tmp/torvono-serial)
 using System;
 using System.IO;
 using System.Threading;
