@@ -77,7 +77,7 @@ namespace Torvono
             this.toolStripButtonUpload});
             this.toolStripMain.Location = new System.Drawing.Point(0, 0);
             this.toolStripMain.Name = "toolStripMain";
-            this.toolStripMain.Size = new System.Drawing.Size(1024, 25);
+            this.toolStripMain.Size = new System.Drawing.Size(1240, 25);
             this.toolStripMain.TabIndex = 0;
             // 
             // toolStripButtonLogBook
@@ -147,21 +147,21 @@ namespace Torvono
             // 
             this.toolStripButtonProfile.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.toolStripButtonProfile.Name = "toolStripButtonProfile";
-            this.toolStripButtonProfile.Text = "Basal profiles";
+            this.toolStripButtonProfile.Text = "Basal";
             this.toolStripButtonProfile.Click += new System.EventHandler(this.toolStripButtonProfile_Click);
             // 
             // toolStripButtonBGZone
             // 
             this.toolStripButtonBGZone.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.toolStripButtonBGZone.Name = "toolStripButtonBGZone";
-            this.toolStripButtonBGZone.Text = "Glucose zone";
+            this.toolStripButtonBGZone.Text = "BG zone";
             this.toolStripButtonBGZone.Click += new System.EventHandler(this.toolStripButtonBGZone_Click);
             // 
             // toolStripButtonDoctor
             // 
             this.toolStripButtonDoctor.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.toolStripButtonDoctor.Name = "toolStripButtonDoctor";
-            this.toolStripButtonDoctor.Text = "Doctor settings";
+            this.toolStripButtonDoctor.Text = "Doctor";
             this.toolStripButtonDoctor.Click += new System.EventHandler(this.toolStripButtonDoctor_Click);
             // 
             // toolStripButtonUpload
@@ -175,7 +175,7 @@ namespace Torvono
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(1024, 720);
+            this.ClientSize = new System.Drawing.Size(1240, 900);
             this.Controls.Add(this.toolStripMain);
             this.IsMdiContainer = true;
             this.Name = "TorvonoMain";
