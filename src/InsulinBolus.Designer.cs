@@ -216,6 +216,7 @@ namespace Torvono
 			this.btnWeek1.TabIndex = 41;
 			this.btnWeek1.Text = "1 Week";
 			this.btnWeek1.UseVisualStyleBackColor = true;
+			this.btnWeek1.Click += new System.EventHandler(this.btnWeek1_Click);
 			// 
 			// btnRetrive
 			// 
