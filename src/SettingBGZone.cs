@@ -66,8 +66,8 @@ namespace Torvono
             try
             {
                 // An empty table throws here, and so does an unboxing cast on a column of another
-                // type. Either way the catch sets all three settings to the mg/dL defaults,
-                // replacing anything already read.
+                // type. Either way the catch sets all three settings to the defaults in the pump's
+                // unit, replacing anything already read.
                 DataRow dr = dt.Rows[0];
                 if (dr["unit"] != DBNull.Value)
                     Settings.Default.glucoseUnit = (int)dr["unit"];
@@ -115,9 +115,9 @@ namespace Torvono
             }
             catch (Exception ex)
             {
-                Settings.Default.glucoseUnit = 0;
-                Settings.Default.glucoseNormalLow = 70;
-                Settings.Default.glucoseNormalHigh = 160;
+                Settings.Default.glucoseUnit = pump.glucoseUnit;
+                Settings.Default.glucoseNormalLow = pump.glucoseUnit == 1 ? Math.Round(70.0 / 18.0, 1) : 70;
+                Settings.Default.glucoseNormalHigh = pump.glucoseUnit == 1 ? Math.Round(160.0 / 18.0, 1) : 160;
             }
 
             // Spinner ranges follow pump.glucoseUnit, while the values above were converted by

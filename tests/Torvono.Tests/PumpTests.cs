@@ -82,5 +82,141 @@ ALARM   2026-12-08 21:05:33 B
             Assert.Equal(new[] { "S|150|1" }, Rows("SELECT code, amount, patientID FROM TempBasal"));
             Assert.Equal(new[] { "Low Battery|1" }, Rows("SELECT alarm, patientID FROM Alarms"));
         }
+    
+        [Fact]
+        public void SyncHistoryDownloadsOnItsButton()
+        {
+            Seed.Patients();
+            using (new PumpLine(History))
+                Run("toolStripButtonSyncHistory", form =>
+                {
+                    if (form is SyncHistory)
+                        Ui.Click(form, "toolStripButtonDown");
+                });
+
+            Assert.Equal(new[] { "Download is completed." }, Ui.Messages);
+            Assert.Equal(new[] { "4" }, Rows("SELECT COUNT(*) FROM Bolus WHERE patientID = 1"));
+        }
+
+        [Fact]
+        public void SettingProfileWritesTheEditedHourThatANewReadReturns()
+        {
+            Seed.Patients();
+            double[] rates = null;
+            int opened = 0;
+            using (new PumpLine(""))
+                Ui.RunMain(form =>
+                {
+                    Ui.ChooseFirstPatient(form);
+                    if (!(form is SettingProfile))
+                        return;
+                    if (++opened == 1)
+                    {
+                        Ui.Get<TabControl>(form, "tabControl1").SelectedIndex = 1;
+                        Ui.Get<ComboBox>(form, "comboBoxHour").SelectedIndex = 5;
+                        Ui.Get<ComboBox>(form, "comboBoxBasal").SelectedIndex = 25;
+                        Ui.Click(form, "toolStripButtonApply");
+                    }
+                    else
+                    {
+                        ChartFX.WinForms.Chart chart = Ui.Get<ChartFX.WinForms.Chart>(form, "chart2");
+                        rates = Enumerable.Range(4, 3).Select(h => chart.Data.Y[h]).ToArray();
+                    }
+                    Ui.Click(form, "toolStripButtonClose");
+                }, main =>
+                {
+                    Ui.Click(main, "toolStripButtonProfile");
+                    Ui.Click(main, "toolStripButtonProfile");
+                });
+
+            Assert.Equal(new[] { "Profile Setting is applied." }, Ui.Messages);
+            // Profile 2 of the stand-in is 0.76, 0.88, 0.96 at hours 4 to 6; hour 5 is now 2.5.
+            Assert.Equal(new[] { 0.76, 2.5, 0.96 }, rates);
+        }
+
+        [Fact]
+        public void SettingBGZoneStoresAnMmolPumpsZoneInMgPerDl()
+        {
+            Seed.Patients();
+            using (new PumpLine("SET glucoseUnit 1"))
+                Run("toolStripButtonBGZone", form =>
+                {
+                    if (!(form is SettingBGZone))
+                        return;
+                    Ui.Get<NumericUpDown>(form, "numericUpDownHigh").Value = 10.0m;
+                    Ui.Get<NumericUpDown>(form, "numericUpDownLow").Value = 3.9m;
+                    Ui.Click(form, "toolStripButtonStart");
+                });
+
+            Assert.Equal(new[] { "Glucose Zone Setting is applied." }, Ui.Messages);
+            Assert.Equal(new[] { "180|70" }, Rows("SELECT bgHigh, bgLow FROM Configures WHERE deviceNo = 'TV00012345'"));
+        }
+
+        [Fact]
+        public void SettingDoctorRefusesAWrongPasswordThenWritesWhatThePumpReports()
+        {
+            Seed.Patients();
+            decimal[] reported = null;
+            int opened = 0;
+            using (new PumpLine(""))
+                Ui.RunMain(form =>
+                {
+                    Ui.ChooseFirstPatient(form);
+                    if (form is InputPassword)
+                    {
+                        Ui.Get<TextBox>(form, "textBoxPassword").Text = "wrong";
+                        Ui.Click(form, "btnOK");
+                        Assert.True(form.Visible);
+                        Ui.Get<TextBox>(form, "textBoxPassword").Text = "torvono";
+                        Ui.Click(form, "btnOK");
+                    }
+                    else if (form is SettingDoctor && ++opened == 1)
+                    {
+                        Assert.False(Ui.Get<NumericUpDown>(form, "numericUpDownMaxBolus").Enabled);
+                        Ui.Click(form, "toolStripButtonApply");
+                        Ui.Get<ComboBox>(form, "comboBoxGlucoseUnit").SelectedIndex = 1;
+                        Ui.Get<NumericUpDown>(form, "numericUpDownMaxBolus").Value = 25;
+                        Ui.Get<NumericUpDown>(form, "numericUpDownCIRMorning").Value = 12;
+                        Ui.Get<NumericUpDown>(form, "numericUpDownCFNight").Value = 2.2m;
+                        Ui.Click(form, "toolStripButtonApply");
+                    }
+                    else if (form is SettingDoctor)
+                    {
+                        reported = new[] { "numericUpDownMaxBolus", "numericUpDownCIRMorning", "numericUpDownCFNight" }
+                            .Select(name => Ui.Get<NumericUpDown>(form, name).Value).ToArray();
+                        Ui.Click(form, "toolStripButtonClose");
+                    }
+                }, main =>
+                {
+                    Ui.Click(main, "toolStripButtonDoctor");
+                    Ui.Click(main, "toolStripButtonDoctor");
+                });
+
+            Assert.Equal(new[] { "The password is wrong.", "Setting is applied." }, Ui.Messages);
+            Assert.Equal(new[] { 25m, 12m, 2.2m }, reported);
+            Assert.Equal(new[] { "1" }, Rows("SELECT unit FROM Configures WHERE deviceNo = 'TV00012345'"));
+        }
+    
+        [Fact]
+        public void AnotherPumpStoresNothing()
+        {
+            Seed.Patients();
+            using (new PumpLine(History, "TV99999999"))
+                Run("toolStripButtonSyncPump", form => { });
+
+            Assert.Equal(new[] { "[TV99999999] Check pump serial no!!." }, Ui.Messages);
+            Assert.Equal(new[] { "0|0|0" }, Rows("SELECT (SELECT COUNT(*) FROM Configures), (SELECT COUNT(*) FROM Bolus), (SELECT COUNT(*) FROM BloodGlucoses)"));
+        }
+
+        [Fact]
+        public void NoPumpOnTheLineEndsInTheConnectionMessage()
+        {
+            Seed.Patients();
+            using (new PumpLine(null))
+                Run("toolStripButtonSyncPump", form => { });
+
+            Assert.Equal(new[] { "Command is lost.\r\n\r\nPlease check the insulin pump." }, Ui.Messages);
+            Assert.Equal(new[] { "0" }, Rows("SELECT COUNT(*) FROM Configures"));
+        }
     }
 }
