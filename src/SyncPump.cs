@@ -408,11 +408,10 @@ namespace Torvono
 		}
 
 		/// <summary>
-		/// Show() is called first so the dialog is visible before Download blocks the UI thread.
+		/// Runs on Shown, so the dialog is on screen before Download blocks the UI thread.
 		/// </summary>
 		private void SyncPump_Load(object sender, EventArgs e)
 		{
-			this.Show();
 			Download();
 		}
 
