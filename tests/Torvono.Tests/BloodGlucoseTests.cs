@@ -37,13 +37,6 @@ namespace Torvono.Tests
                 Seed.Record(Today.AddHours(19), 180)));
         }
 
-        /// <summary>Clicks the main window's tool strip button and returns the screen it opened.</summary>
-        internal static T Show<T>(TorvonoMain main, string button) where T : Form
-        {
-            Ui.Click(main, button);
-            return main.MdiChildren.OfType<T>().Single();
-        }
-
         /// <summary>The values of a series up to its first unset point.</summary>
         internal static double[] Values(DataValues values, int series)
         {
@@ -62,7 +55,7 @@ namespace Torvono.Tests
 
             TorvonoMain main = Ui.RunMain(Ui.ChooseFirstPatient, m =>
             {
-                BloodGlocose screen = Show<BloodGlocose>(m, "toolStripButtonBloodGlucose");
+                BloodGlocose screen = Ui.Show<BloodGlocose>(m, "toolStripButtonBloodGlucose");
                 Ui.Click(screen, "btnWeek1");
                 grid = Ui.Get<DataGridView>(screen, "dataGridViewBG").Rows.Cast<DataGridViewRow>()
                     .Where(row => !row.IsNewRow).Select(row => (double)row.Cells[1].Value).ToArray();
@@ -89,7 +82,7 @@ namespace Torvono.Tests
 
             Ui.RunMain(Ui.ChooseFirstPatient, main =>
             {
-                BloodGlocoseOld screen = Show<BloodGlocoseOld>(main, "toolStripButtonBloodGlucoseOld");
+                BloodGlocoseOld screen = Ui.Show<BloodGlocoseOld>(main, "toolStripButtonBloodGlucoseOld");
                 Ui.Click(screen, "btnRetrive");
                 Chart chart = Ui.Get<Chart>(screen, "chartGlucoseDaily");
                 daily = Enumerable.Range(0, 3).Select(series => Values(chart.Data.Y, series)).ToArray();
@@ -111,7 +104,7 @@ namespace Torvono.Tests
 
             Ui.RunMain(Ui.ChooseFirstPatient, main =>
             {
-                BloodGlucoseStandardDay screen = Show<BloodGlucoseStandardDay>(main, "toolStripButtonStandardDay");
+                BloodGlucoseStandardDay screen = Ui.Show<BloodGlucoseStandardDay>(main, "toolStripButtonStandardDay");
                 Ui.Click(screen, "btnShowMean");
                 Chart chart = Ui.Get<Chart>(screen, "chartGlucose");
                 // Eight days from a week ago, then the mean series.
@@ -146,18 +139,18 @@ namespace Torvono.Tests
                 settings.glucoseUnit = 1;
                 Ui.RunMain(Ui.ChooseFirstPatient, main =>
                 {
-                    BloodGlocose screen = Show<BloodGlocose>(main, "toolStripButtonBloodGlucose");
+                    BloodGlocose screen = Ui.Show<BloodGlocose>(main, "toolStripButtonBloodGlucose");
                     glucose = Values(Ui.Get<Chart>(screen, "chartGlucose").Data.Y, 0);
                     pie = Values(Ui.Get<Chart>(screen, "chartPieGlucose").Data.Y, 0);
 
-                    BloodGlocoseOld oldScreen = Show<BloodGlocoseOld>(main, "toolStripButtonBloodGlucoseOld");
+                    BloodGlocoseOld oldScreen = Ui.Show<BloodGlocoseOld>(main, "toolStripButtonBloodGlucoseOld");
                     Ui.Click(oldScreen, "btnToday");
                     old = Values(Ui.Get<Chart>(oldScreen, "chartGlucose").Data.Y, 0);
 
-                    BloodGlucoseStandardDay day = Show<BloodGlucoseStandardDay>(main, "toolStripButtonStandardDay");
+                    BloodGlucoseStandardDay day = Ui.Show<BloodGlucoseStandardDay>(main, "toolStripButtonStandardDay");
                     standardDay = Values(Ui.Get<Chart>(day, "chartGlucose").Data.Y, 7);
 
-                    Combination both = Show<Combination>(main, "toolStripButtonCombination");
+                    Combination both = Ui.Show<Combination>(main, "toolStripButtonCombination");
                     combination = Values(Ui.Get<Chart>(both, "chartCombination").Data.Y, 0);
                 });
             }
@@ -185,20 +178,20 @@ namespace Torvono.Tests
 
             Ui.RunMain(Ui.ChooseFirstPatient, main =>
             {
-                BloodGlocose screen = Show<BloodGlocose>(main, "toolStripButtonBloodGlucose");
+                BloodGlocose screen = Ui.Show<BloodGlocose>(main, "toolStripButtonBloodGlucose");
                 Ui.Click(screen, "btnWeek1");
                 grid = Ui.Get<DataGridView>(screen, "dataGridViewBG").Rows.Cast<DataGridViewRow>().Count(row => !row.IsNewRow);
                 glucose = Values(Ui.Get<Chart>(screen, "chartGlucose").Data.Y, 0);
 
-                BloodGlocoseOld oldScreen = Show<BloodGlocoseOld>(main, "toolStripButtonBloodGlucoseOld");
+                BloodGlocoseOld oldScreen = Ui.Show<BloodGlocoseOld>(main, "toolStripButtonBloodGlucoseOld");
                 Ui.Click(oldScreen, "btnRetrive");
                 old = Values(Ui.Get<Chart>(oldScreen, "chartGlucoseDaily").Data.Y, 0);
 
-                BloodGlucoseStandardDay day = Show<BloodGlucoseStandardDay>(main, "toolStripButtonStandardDay");
+                BloodGlucoseStandardDay day = Ui.Show<BloodGlucoseStandardDay>(main, "toolStripButtonStandardDay");
                 Ui.Click(day, "btnShowMean");
                 mean = Values(Ui.Get<Chart>(day, "chartGlucose").Data.Y, 8);
 
-                Combination both = Show<Combination>(main, "toolStripButtonCombination");
+                Combination both = Ui.Show<Combination>(main, "toolStripButtonCombination");
                 combination = Values(Ui.Get<Chart>(both, "chartCombination").Data.Y, 0);
             });
 

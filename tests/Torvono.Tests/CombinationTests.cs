@@ -14,13 +14,6 @@ namespace Torvono.Tests
     {
         static readonly DateTime Today = DateTime.Today;
 
-        static HistoryRecord Bolus(DateTime at, double units, string type)
-        {
-            HistoryRecord record = Seed.Record(at, units);
-            record.setRecordType(type);
-            return record;
-        }
-
         [Fact]
         public void CombinationChartsGlucoseEachBolusTypeAndCarbohydrateInTheirOwnSeries()
         {
@@ -28,10 +21,10 @@ namespace Torvono.Tests
             BloodGlucoseTests.SeedReadings();
             DateTime yesterday = Today.AddDays(-1);
             new DBA().InsertBolus(Seed.List(
-                Bolus(yesterday.AddHours(7), 4, "S"),
-                Bolus(yesterday.AddHours(12), 2.5, "E"),
-                Bolus(yesterday.AddHours(19), 3, "DS"),
-                Bolus(yesterday.AddHours(20), 1.5, "DE")));
+                Seed.Bolus(yesterday.AddHours(7), 4, "S"),
+                Seed.Bolus(yesterday.AddHours(12), 2.5, "E"),
+                Seed.Bolus(yesterday.AddHours(19), 3, "DS"),
+                Seed.Bolus(yesterday.AddHours(20), 1.5, "DE")));
             new DBA().InsertCarbohydrate(Seed.List(
                 Seed.Record(yesterday.AddHours(7), 60),
                 Seed.Record(yesterday.AddHours(12), 45)));
@@ -39,7 +32,7 @@ namespace Torvono.Tests
 
             Ui.RunMain(Ui.ChooseFirstPatient, main =>
             {
-                Chart chart = Ui.Get<Chart>(BloodGlucoseTests.Show<Combination>(main, "toolStripButtonCombination"), "chartCombination");
+                Chart chart = Ui.Get<Chart>(Ui.Show<Combination>(main, "toolStripButtonCombination"), "chartCombination");
                 y = Enumerable.Range(0, 6).Select(series => BloodGlucoseTests.Values(chart.Data.Y, series)).ToArray();
                 x = Enumerable.Range(0, 6).Select(series => BloodGlucoseTests.Values(chart.Data.X, series)).ToArray();
             });

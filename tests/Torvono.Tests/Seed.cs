@@ -36,6 +36,13 @@ namespace Torvono.Tests
             return record;
         }
 
+        public static HistoryRecord Bolus(DateTime at, double units, string type)
+        {
+            HistoryRecord record = Record(at, units);
+            record.setRecordType(type);
+            return record;
+        }
+
         public static ArrayList List(params HistoryRecord[] records)
         {
             return new ArrayList(records);

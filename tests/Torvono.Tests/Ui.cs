@@ -80,6 +80,15 @@ namespace Torvono.Tests
                 Click(form, "btnOK");
         }
 
+        /// <summary>
+        /// Clicks the main window's tool strip button and returns the screen it opened.
+        /// </summary>
+        public static T Show<T>(TorvonoMain main, string button) where T : Form
+        {
+            Click(main, button);
+            return main.MdiChildren.OfType<T>().Single();
+        }
+
         public static object Get(object owner, string field)
         {
             for (Type type = owner.GetType(); type != null; type = type.BaseType)
