@@ -2910,7 +2910,7 @@ namespace Torvono.torvonoDataSetTableAdapters
     }
 
     /// <summary>
-    /// InsulinBolus keeps one for its Daily binding; nothing fills Daily yet.
+    /// InsulinBolus keeps one for its Daily binding and never fills it, so it holds no query.
     /// </summary>
     public class DailyTableAdapter : TableAdapterBase
     {

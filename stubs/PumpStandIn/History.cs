@@ -16,8 +16,8 @@ namespace PumpStandIn
         public string Kind;
         public DateTime When;
         /// <summary>
-        /// Bolus type (S, E, DS, DE), ON/OFF, or the one-letter code of an alarm, error or
-        /// temporary basal.
+        /// Bolus type (S, E, DS, DE), ON/OFF, or the one-letter code of an alarm or temporary
+        /// basal.
         /// </summary>
         public string Code = "";
         public int Amount;
@@ -32,11 +32,12 @@ namespace PumpStandIn
         public int DurationMinutes;
 
         /// <summary>
-        /// Download subcommand (0x31) per kind, as SyncPump.Down requests them.
+        /// Download subcommand (0x31) per kind, as SyncPump.Down requests them; it never asks for
+        /// PRIME (3) or REFILL (8), so those are not sent.
         /// </summary>
         public static readonly string[] KindBySubCommand =
         {
-            null, "BOLUS", "DAILY", "PRIME", "BG", "ALARM", "ERROR", "CARB", "REFILL", "SUSPEND", "BASAL", "TB"
+            null, "BOLUS", "DAILY", null, "BG", "ALARM", null, "CARB", null, "SUSPEND", "BASAL", "TB"
         };
 
         /// <summary>
@@ -67,16 +68,10 @@ namespace PumpStandIn
                     return Stamp(answer, 6).Byte(0).Int(Amount);
                 case "CARB":
                     return Stamp(answer, 8).Byte(0).Int(Amount);
-                case "PRIME":
-                    return Stamp(answer, 3).Byte(0).Int(Amount);
-                case "REFILL":
-                    return Stamp(answer, 9).Byte(0).Int(Amount);
                 case "BASAL":
                     return Stamp(answer, 12).Byte(0).Int(Amount);
                 case "ALARM":
                     return Stamp(answer, 5).Byte(Code[0]).Int(Amount);
-                case "ERROR":
-                    return Stamp(answer, 4).Byte(Code[0]).Int(Amount);
                 case "TB":
                     return Stamp(answer, 13).Byte(Code[0]).Int(Amount);
             }
@@ -195,8 +190,7 @@ namespace PumpStandIn
                         throw new FormatException("SUSPEND takes ON or OFF");
                     break;
                 case "ALARM":
-                case "ERROR":
-                    // ALARM date time C|O|B|S [units]; ERROR date time letter [units]
+                    // ALARM date time C|O|B|S [units]
                     Need(f, 4, 5);
                     entry.Code = f[3].ToUpperInvariant();
                     if (entry.Code.Length != 1 || entry.Code[0] < 'A' || entry.Code[0] > 'Z')

@@ -96,18 +96,9 @@ namespace PumpStandIn
                 case 1:
                     a.Int(state["bolus0"]).Int(state["bolus1"]).Int(state["bolus2"]).Int(state["bolus3"]);
                     break;
-                case 2:
-                    // The active profile, which InsulinPump files under basalIndex.
-                    for (int h = 0; h < 24; h++)
-                        a.Int(state.Basal[state["basalIndex"], h]);
-                    break;
                 case 3:
                     a.Byte(state["basalInc"]).Byte(state["bolusInc"]).Byte(state["bolusPreset"])
                         .Byte(state["glucoseAlarm"]).Byte(state["bolusBlock"]).Byte(state["basalUnit"]);
-                    break;
-                case 4:
-                    a.Int(state["carboCIR"]).Int(state["carboCF"]).Int(state["carboAI"]).Int(state["carboTarget"])
-                        .Byte(state["carboAIDR"]);
                     break;
                 case 5:
                     a.Int(state["bolusMax"]).Int(state["basalMax"]).Int(state["dailyMax"]);

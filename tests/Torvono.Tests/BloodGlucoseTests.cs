@@ -130,36 +130,24 @@ namespace Torvono.Tests
                 Seed.Record(Today.AddHours(12), 180)));
             // BloodGlocose takes the unit from the device's configuration.
             new DBA().setGlocuseUnit(Seed.DeviceNo, 1);
-            Properties.Settings settings = Properties.Settings.Default;
-            int unit = settings.glucoseUnit;
-            double low = settings.glucoseNormalLow, high = settings.glucoseNormalHigh;
+            Properties.Settings.Default.glucoseUnit = 1;
             double[] glucose = null, pie = null, old = null, standardDay = null, combination = null;
-            try
+            Ui.RunMain(Ui.ChooseFirstPatient, main =>
             {
-                settings.glucoseUnit = 1;
-                Ui.RunMain(Ui.ChooseFirstPatient, main =>
-                {
-                    BloodGlocose screen = Ui.Show<BloodGlocose>(main, "toolStripButtonBloodGlucose");
-                    glucose = Values(Ui.Get<Chart>(screen, "chartGlucose").Data.Y, 0);
-                    pie = Values(Ui.Get<Chart>(screen, "chartPieGlucose").Data.Y, 0);
+                BloodGlocose screen = Ui.Show<BloodGlocose>(main, "toolStripButtonBloodGlucose");
+                glucose = Values(Ui.Get<Chart>(screen, "chartGlucose").Data.Y, 0);
+                pie = Values(Ui.Get<Chart>(screen, "chartPieGlucose").Data.Y, 0);
 
-                    BloodGlocoseOld oldScreen = Ui.Show<BloodGlocoseOld>(main, "toolStripButtonBloodGlucoseOld");
-                    Ui.Click(oldScreen, "btnToday");
-                    old = Values(Ui.Get<Chart>(oldScreen, "chartGlucose").Data.Y, 0);
+                BloodGlocoseOld oldScreen = Ui.Show<BloodGlocoseOld>(main, "toolStripButtonBloodGlucoseOld");
+                Ui.Click(oldScreen, "btnToday");
+                old = Values(Ui.Get<Chart>(oldScreen, "chartGlucose").Data.Y, 0);
 
-                    BloodGlucoseStandardDay day = Ui.Show<BloodGlucoseStandardDay>(main, "toolStripButtonStandardDay");
-                    standardDay = Values(Ui.Get<Chart>(day, "chartGlucose").Data.Y, 7);
+                BloodGlucoseStandardDay day = Ui.Show<BloodGlucoseStandardDay>(main, "toolStripButtonStandardDay");
+                standardDay = Values(Ui.Get<Chart>(day, "chartGlucose").Data.Y, 7);
 
-                    Combination both = Ui.Show<Combination>(main, "toolStripButtonCombination");
-                    combination = Values(Ui.Get<Chart>(both, "chartCombination").Data.Y, 0);
-                });
-            }
-            finally
-            {
-                settings.glucoseUnit = unit;
-                settings.glucoseNormalLow = low;
-                settings.glucoseNormalHigh = high;
-            }
+                Combination both = Ui.Show<Combination>(main, "toolStripButtonCombination");
+                combination = Values(Ui.Get<Chart>(both, "chartCombination").Data.Y, 0);
+            });
 
             double[] mmol = { 3.5, 5.6, 10.0 };
             Assert.Empty(Ui.Messages);

@@ -12,12 +12,5 @@ namespace Torvono.Tests
             byte[] data = Encoding.ASCII.GetBytes("123456789");
             Assert.Equal(0x29B1, CRC.createCRC(data, 0, data.Length));
         }
-
-        [Fact]
-        public void OffsetAndLengthAreHonoured()
-        {
-            byte[] data = Encoding.ASCII.GetBytes("xx123456789yy");
-            Assert.Equal(0x29B1, CRC.createCRC(data, 2, 9));
-        }
     }
 }

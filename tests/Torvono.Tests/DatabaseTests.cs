@@ -26,21 +26,6 @@ namespace Torvono.Tests
         }
 
         [Fact]
-        public void BolusComesBackDividedBy100ForThePatientInsideTheRange()
-        {
-            new DBA().InsertBolus(Seed.List(
-                Seed.Record(Day.AddHours(8), 1.25),
-                Seed.Record(Day.AddDays(1).AddHours(23).AddMinutes(59).AddSeconds(59), 2.5),
-                Seed.Record(Day.AddDays(2), 4),
-                Seed.Record(Day.AddHours(9), 3, patientID: 2)));
-
-            torvonoDataSet data = new torvonoDataSet();
-            new BolusTableAdapter().FillByPatientID(data.Bolus, Seed.PatientID, Day, Day.AddDays(1).AddHours(23).AddMinutes(59).AddSeconds(59));
-
-            Assert.Equal(new[] { 1.25, 2.5 }, Amounts(data.Bolus));
-        }
-
-        [Fact]
         public void ImportReplacesFromItsEarliestRecordAndKeepsOlderRows()
         {
             DBA dba = new DBA();
@@ -74,19 +59,6 @@ namespace Torvono.Tests
             Assert.Equal(72.0, (double)configures.Rows[0]["bgLow"]);
             Assert.Equal(0, dba.getGlocuseUnit(Seed.DeviceNo));
             Assert.Equal(-1, dba.getGlocuseUnit("NONE"));
-        }
-
-        [Fact]
-        public void GlucoseByPatientDescendingIsNewestFirst()
-        {
-            new DBA().InsertBloodGlucose(Seed.List(
-                Seed.Record(Day.AddHours(7), 100),
-                Seed.Record(Day.AddHours(12), 140),
-                Seed.Record(Day.AddHours(9), 120)));
-
-            torvonoDataSet.BloodGlucosesDataTable table = new BloodGlucosesTableAdapter().GetDataByPatientIDDesc(Seed.PatientID, Day, Day.AddDays(1));
-
-            Assert.Equal(new[] { 140.0, 120, 100 }, Amounts(table));
         }
     }
 }

@@ -10,12 +10,11 @@ namespace Torvono.Tests
     /// <summary>
     /// The serial line for one test: a socat pty pair whose one end becomes the pumpPort setting,
     /// and the pump stand-in with the given history on the other end (none for a silent line).
-    /// Both processes are killed and the setting restored on Dispose.
+    /// Both processes are killed on Dispose.
     /// </summary>
     sealed class PumpLine : IDisposable
     {
         readonly List<Process> processes = new List<Process>();
-        readonly string savedPort = Settings.Default.pumpPort;
 
         public PumpLine(string history, string serialNo = Seed.DeviceNo)
         {
@@ -81,7 +80,6 @@ namespace Torvono.Tests
                     process.Kill();
                 process.WaitForExit(2000);
             }
-            Settings.Default["pumpPort"] = savedPort;
         }
     }
 }

@@ -26,12 +26,12 @@ namespace Torvono.Tests
                 adapter.Insert("Lee " + deviceNo, deviceNo, DateTime.Now);
         }
 
-        public static HistoryRecord Record(DateTime at, double value, int patientID = PatientID)
+        public static HistoryRecord Record(DateTime at, double value)
         {
             HistoryRecord record = new HistoryRecord();
             record.setRecordDate(at);
             record.setRecordValue(value);
-            record.setRecordPatientID(patientID);
+            record.setRecordPatientID(PatientID);
             record.setRecordDeviceNo(DeviceNo);
             return record;
         }

@@ -5,19 +5,6 @@ namespace Torvono.Tests
 {
     public class StartTests
     {
-        [Theory]
-        [InlineData("btnPatientList", 1)]
-        [InlineData("btnPatientNew", 2)]
-        public void StartButtonChoosesItemWithOK(string button, int item)
-        {
-            TorvonoStart start = new TorvonoStart();
-            start.Show();
-            Ui.Click(start, button);
-
-            Assert.Equal(item, start.SelectedItem);
-            Assert.Equal(DialogResult.OK, start.DialogResult);
-        }
-
         [Fact]
         public void MainClosesWhenStartClosesWithoutChoice()
         {

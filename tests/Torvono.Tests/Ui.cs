@@ -116,10 +116,12 @@ namespace Torvono.Tests
 
         /// <summary>
         /// A fresh local database made from the program's own schema, which the connection
-        /// string's |DataDirectory| then points at.
+        /// string's |DataDirectory| then points at, and the settings as App.config ships them,
+        /// whatever an earlier test or the forms it opened left in them.
         /// </summary>
         public static void FreshDatabase()
         {
+            Properties.Settings.Default.Reload();
             string dir = Path.Combine(Path.GetTempPath(), "torvono-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
             using (SqliteConnection connection = new SqliteConnection("Data Source=" + Path.Combine(dir, "torvono.db")))

@@ -59,16 +59,9 @@ namespace Torvono.Tests
         public void ClosedServerShowsTheConnectionError()
         {
             Seed.Patients();
-            string saved = Settings.Default.myConnectionString;
             Settings.Default["myConnectionString"] = "server=127.0.0.1;port=1;database=torvono;user id=torvono;password=torvono;connection timeout=2";
-            try
-            {
-                Upload();
-            }
-            finally
-            {
-                Settings.Default["myConnectionString"] = saved;
-            }
+
+            Upload();
 
             Assert.Single(Ui.Messages);
             Assert.Contains("Unable to connect", Ui.Messages[0]);
