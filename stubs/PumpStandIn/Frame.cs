@@ -4,32 +4,10 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using Torvono.Serial;
 
 namespace PumpStandIn
 {
-    /// <summary>
-    /// CRC-16/CCITT: polynomial 0x1021, initial value 0xFFFF, no reflection, no final xor.
-    /// </summary>
-    static class Crc16
-    {
-        public static int Compute(byte[] buffer, int offset, int length)
-        {
-            int crc = 0xFFFF;
-            for (int i = offset; i < offset + length; i++)
-            {
-                crc ^= buffer[i] << 8;
-                for (int bit = 0; bit < 8; bit++)
-                {
-                    if ((crc & 0x8000) != 0)
-                        crc = ((crc << 1) ^ 0x1021) & 0xFFFF;
-                    else
-                        crc = (crc << 1) & 0xFFFF;
-                }
-            }
-            return crc;
-        }
-    }
-
     /// <summary>
     /// One request: 126, 126, L, 241, command, subcommand, parameters, CRC high, CRC low, 46, 46.
     /// L = 3 + the parameter bytes and the CRC covers the L bytes from index 3.
@@ -126,7 +104,7 @@ namespace PumpStandIn
             frame[4] = command;
             frame[5] = subCommand;
             parameters.CopyTo(frame, 6);
-            int crc = Crc16.Compute(frame, 3, length);
+            int crc = CRC.createCRC(frame, 3, length);
             frame[3 + length] = (byte)(crc >> 8);
             frame[4 + length] = (byte)(crc & 0xFF);
             frame[5 + length] = 46;
@@ -189,7 +167,7 @@ namespace PumpStandIn
                     frame[i] = (byte)b;
                 }
 
-                int crc = Crc16.Compute(frame, 3, length);
+                int crc = CRC.createCRC(frame, 3, length);
                 int sent = (frame[3 + length] << 8) | frame[4 + length];
                 if (frame[3] != 241)
                     Log.Write("dropped: byte 3 is " + frame[3] + ", not 241: " + BitConverter.ToString(frame));
