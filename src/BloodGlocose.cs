@@ -536,7 +536,10 @@ namespace Torvono
 
                 DataTable dataTable = bloodGlucosesTableAdapter.GetDataByPatientIDDesc(mPatientID, dtFrom, dtTo);
                 // The grid is bound to a separately queried table in descending order, not to
-                // torvonoDataSet.BloodGlucoses.
+                // torvonoDataSet.BloodGlucoses, so its readings are converted to mmol/L here too.
+                if (Properties.Settings.Default.glucoseUnit == 1)
+                    foreach (DataRow row in dataTable.Rows)
+                        row["amount"] = Math.Round((double)row["amount"] / 18.0, 1);
                 dataGridViewBG.DataSource = dataTable;
 
                 chartStandardDay.Data.Clear();

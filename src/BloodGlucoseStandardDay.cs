@@ -275,7 +275,8 @@ namespace Torvono
 
         private void btnToday_Click(object sender, EventArgs e)
         {
-            // Collapses the range to the single day currently shown in the To picker.
+            // Puts To back on today and collapses the range to that single day.
+            dateTimePickerTo.Value = DateTime.Now;
             dateTimePickerFrom.Value = dateTimePickerTo.Value;
             Retrieve();
         }

@@ -313,7 +313,8 @@ namespace Torvono
 
         private void btnToday_Click(object sender, EventArgs e)
         {
-            // The start is set equal to the end, so the range covers that single day.
+            // The end goes back to today and the start to the end, so the range covers today.
+            dateTimePickerTo.Value = DateTime.Now;
             dateTimePickerFrom.Value = dateTimePickerTo.Value;
             Retrieve();
         }

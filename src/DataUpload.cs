@@ -77,9 +77,9 @@ namespace Torvono
                         }
                         catch (MySqlException ex)
                         {
-                            // A failed insert only shows a message and the loop moves on. Such a
-                            // failure does not prevent the commit.
-                            MessageBox.Show(ex.Message);
+                            // A failed insert ends the upload: the catch below rolls everything
+                            // back, and the caller shows the message.
+                            throw;
                         }
 
                         q = "INSERT INTO PATIENT_LIST  (" +
@@ -95,7 +95,7 @@ namespace Torvono
                         }
                         catch (MySqlException ex)
                         {
-                            MessageBox.Show(ex.Message);
+                            throw;
                         }
 
                         // Progress stays below 100 while the loop runs. With 4 patients it reads

@@ -191,7 +191,7 @@ namespace Torvono
             labelBreakfast.Text = getLabel(Torvono.Properties.Settings.Default.timeDawn) + " ~ " + getLabel(Torvono.Properties.Settings.Default.timeBreakfast);
             labelLunch.Text = getLabel(Torvono.Properties.Settings.Default.timeBreakfast) + " ~ " + getLabel(Torvono.Properties.Settings.Default.timeLunch);
             labelDinner.Text = getLabel(Torvono.Properties.Settings.Default.timeLunch) + " ~ " + getLabel(Torvono.Properties.Settings.Default.timeDinner);
-            labelEvening.Text = getLabel(Torvono.Properties.Settings.Default.timeDinner) + " ~ 00:00 PM";
+            labelEvening.Text = getLabel(Torvono.Properties.Settings.Default.timeDinner) + " ~ 00:00 AM";
 
             // Everything is cleared first, so the grids and the get* statistics reflect only this
             // range. Without this, repeated retrievals would stack rows and double the counts.

@@ -56,7 +56,7 @@ namespace Torvono
         }
 
         /// <summary>
-        /// Reads the first configuration row into Settings, converting to mmol/L when the stored
+        /// Reads the first configuration row into Settings, converting to mmol/L when the pump's
         /// unit is 1, then sizes the two spinners for the pump's unit.
         /// </summary>
         private void SettingBGZone_Load(object sender, EventArgs e)
@@ -69,8 +69,9 @@ namespace Torvono
                 // type. Either way the catch sets all three settings to the defaults in the pump's
                 // unit, replacing anything already read.
                 DataRow dr = dt.Rows[0];
-                if (dr["unit"] != DBNull.Value)
-                    Settings.Default.glucoseUnit = (int)dr["unit"];
+                // The stored range is in mg/dL whatever unit the row holds; it is shown in the
+                // pump's unit, which the spinners below and Apply use too.
+                Settings.Default.glucoseUnit = pump.glucoseUnit;
 
                 if (dr["bgHigh"] != DBNull.Value)
                 {
@@ -120,8 +121,7 @@ namespace Torvono
                 Settings.Default.glucoseNormalHigh = pump.glucoseUnit == 1 ? Math.Round(160.0 / 18.0, 1) : 160;
             }
 
-            // Spinner ranges follow pump.glucoseUnit, while the values above were converted by
-            // Settings.Default.glucoseUnit.
+            // Spinner ranges follow pump.glucoseUnit, as the values above do.
             if (pump.glucoseUnit == 1)
             {
                 // Minimum and Maximum are set before Value because NumericUpDown.Value throws

@@ -743,8 +743,8 @@ public class SettingDoctor : Form
 			var decAI = numericUpDownAI.Value;
 			var decTarget = numericUpDownTG.Value;
 			var tempAIDR = (byte)numericUpDownAIDR.Value;
-			// AIDR is sent to the pump in steps of 5 and stored back multiplied by 5. For example,
-			// 40 is sent as 8 and stored as 40 again. Load reverses this by multiplying by 5.
+			// AIDR is sent to the pump in steps of 5 and stored in them too. For example, 40 is
+			// sent and stored as 8. Load reverses this by multiplying by 5.
 			tempAIDR /= 5;
 			engine.ResetBuffer();
 			engine.SetCommand(51);
@@ -774,7 +774,7 @@ public class SettingDoctor : Form
 			// The pump record is updated only after its command returns. If an earlier command
 			// fails, later fields keep their old values.
 			pump.carboAI = decAI;
-			pump.carboAIDR = (byte)(tempAIDR * 5);
+			pump.carboAIDR = tempAIDR;
 			pump.carboCF = decCF;
 			pump.carboCIR = intCIR;
 			pump.carboTarget = decTarget;
@@ -1048,17 +1048,17 @@ public class SettingDoctor : Form
 		// pump values a second time.
 		if (!isComplete) return;
 		// The pump record changes unit immediately, even before Apply, because SyncUp reads
-		// pump.glucoseUnit to choose the scaling.
+		// pump.glucoseUnit to choose the scaling. The values shown, edits included, are converted.
 		pump.glucoseUnit = (byte)comboBoxGlucoseUnit.SelectedIndex;
 
 		if (pump.glucoseUnit == 1)
 		{
 			// mmol/L
-			pump.carboCFMorning = Math.Round(pump.carboCFMorning / 18.0m, 1);
-			pump.carboCFAfternoon = Math.Round(pump.carboCFAfternoon / 18.0m, 1);
-			pump.carboCFEvening = Math.Round(pump.carboCFEvening / 18.0m, 1);
-			pump.carboCFNight = Math.Round(pump.carboCFNight / 18.0m, 1);
-			pump.carboTarget = Math.Round(pump.carboTarget / 18.0m, 1);
+			pump.carboCFMorning = Math.Round(numericUpDownCFMorning.Value / 18.0m, 1);
+			pump.carboCFAfternoon = Math.Round(numericUpDownCFAfternoon.Value / 18.0m, 1);
+			pump.carboCFEvening = Math.Round(numericUpDownCFEvening.Value / 18.0m, 1);
+			pump.carboCFNight = Math.Round(numericUpDownCFNight.Value / 18.0m, 1);
+			pump.carboTarget = Math.Round(numericUpDownTG.Value / 18.0m, 1);
 			// The limits and decimal places are set before Value. Assigning a Value outside
 			// Minimum or Maximum throws ArgumentOutOfRangeException.
 			numericUpDownCFMorning.Maximum = 33.4m;
@@ -1091,11 +1091,11 @@ public class SettingDoctor : Form
 		{
 			// Multiplying by 1800 and then dividing by 100 is the same as multiplying by 18. For
 			// example, 2.8 × 1800 = 5040, and 5040 / 100 = 50.4.
-			pump.carboCFMorning = Math.Round(pump.carboCFMorning * 1800m, 1) / 100;
-			pump.carboCFAfternoon = Math.Round(pump.carboCFAfternoon * 1800m, 1) / 100;
-			pump.carboCFEvening = Math.Round(pump.carboCFEvening * 1800m, 1) / 100;
-			pump.carboCFNight = Math.Round(pump.carboCFNight * 1800m, 1) / 100;
-			pump.carboTarget = Math.Round(pump.carboTarget * 1800m, 1) / 100;
+			pump.carboCFMorning = Math.Round(numericUpDownCFMorning.Value * 1800m, 1) / 100;
+			pump.carboCFAfternoon = Math.Round(numericUpDownCFAfternoon.Value * 1800m, 1) / 100;
+			pump.carboCFEvening = Math.Round(numericUpDownCFEvening.Value * 1800m, 1) / 100;
+			pump.carboCFNight = Math.Round(numericUpDownCFNight.Value * 1800m, 1) / 100;
+			pump.carboTarget = Math.Round(numericUpDownTG.Value * 1800m, 1) / 100;
 			// Maximum is raised back to the mg/dL range before the converted values are assigned,
 			// so each one fits.
 			numericUpDownCFMorning.Maximum = 450;

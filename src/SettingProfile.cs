@@ -456,7 +456,7 @@ namespace Torvono
        
         private void DrawChart()
         {
-            // Only profile #1 is summed, matching the "#1" title shown at load.
+            // Only the selected tab's profile is summed for the title.
             double dSum = 0;
             double maxT = 0;
             for (int i = 0; i < 24; i++)
@@ -473,7 +473,7 @@ namespace Torvono
                 chart4.Data.Labels[i] = i.ToString();
                 chart4.Data.Y[i] = (double)pump.basal[3, i];
 
-                dSum += (double)pump.basal[0, i];
+                dSum += (double)pump.basal[tabControl1.SelectedIndex, i];
                 if (maxT < (double)pump.basal[0, i])
                     maxT = (double)pump.basal[0, i];
                 if (maxT < (double)pump.basal[1, i])
@@ -497,7 +497,7 @@ namespace Torvono
 
             // "##0.#0" always gives at least one integer digit and two decimals; for example, 0.5
             // shows as "0.50".
-            toolStripLabelTitle.Text = "Setting Basal: #1     " + String.Format("{0:##0.#0}", dSum) + "u";
+            toolStripLabelTitle.Text = "Setting Basal: #" + (tabControl1.SelectedIndex + 1) + "     " + String.Format("{0:##0.#0}", dSum) + "u";
 
             
         }
@@ -563,7 +563,7 @@ namespace Torvono
 
         /// <summary>
         /// Shared by both combo boxes. The selected tab picks the profile row, so tab order must
-        /// match basal rows 0 to 3.
+        /// match basal rows 0 to 3. Choosing an hour shows its rate; choosing a rate stores it.
         /// </summary>
         private void comboBoxHour_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -573,6 +573,13 @@ namespace Torvono
             int index = tabControl1.SelectedIndex;
             if (index >= 0)
             {
+                if (sender == comboBoxHour)
+                {
+                    isComplete = false;
+                    comboBoxBasal.SelectedIndex = (int)(pump.basal[index, comboBoxHour.SelectedIndex] / pump.basalInc);
+                    isComplete = true;
+                    return;
+                }
                 pump.basal[index, comboBoxHour.SelectedIndex] = comboBoxBasal.SelectedIndex * pump.basalInc;
                 DrawChart();
             }

@@ -214,7 +214,7 @@ namespace Torvono
                 checkBoxAlarm.Checked = true;
                 checkBoxAlarm.Invalidate();
 
-                // Disconnect is reached only when every step succeeds.
+                // Disconnect here when every step succeeds; the catch disconnects after a failure.
                 engine.Disconnect();
 
                 MessageBox.Show("Download is completed.");
@@ -225,6 +225,8 @@ namespace Torvono
             {
                 Console.WriteLine(ex.Message);
                 MessageBox.Show(ex.Message);
+                // A failure after Connect releases the pump too; its own failure is already logged.
+                if (checkBoxConnect.Checked) try { engine.Disconnect(); } catch (Exception) { }
                 Close();
             }
             finally

@@ -188,6 +188,8 @@ namespace Torvono
 			{
 				Console.WriteLine(exception.Message);
 				MessageBox.Show(exception.Message);
+				// A failure after Connect releases the pump too; its own failure is already logged.
+				if(this.checkBoxConnect.Checked) try { this.engine.Disconnect(); } catch(Exception) { }
 				this.Close();
 			}
 			finally

@@ -33,16 +33,15 @@ namespace Torvono.Record
         }
 
         /// <summary>
-        /// Returns the sum of the list indices handed back by Add, not the number of records added.
+        /// Returns the number of records this day now holds.
         /// </summary>
         public int AddRecordList(ArrayList alRecordList)
         {
-            int result = 0;
             foreach (HistoryRecord record in alRecordList)
             {
-                result += Add(record);
+                Add(record);
             }
-            return result;
+            return alBasalList.Count;
         }
 
         public int Add(HistoryRecord record)

@@ -177,7 +177,7 @@ namespace Torvono.Record
 		}
 		/// <summary>
 		/// Replaces a device's dose history from the earliest record date onward. Failures of the
-		/// delete or of the transaction are rethrown with the SQL text appended.
+		/// delete or of any insert roll all of it back and are rethrown with the SQL text appended.
 		/// </summary>
 		public void InsertBolus(ArrayList records)
 		{
@@ -209,8 +209,8 @@ namespace Torvono.Record
 				{
 					// The device number for the delete comes only from the first record, so every
 					// record in one call is treated as the same device. An empty list makes
-					// records[0] throw here, before anything is deleted, and the caller gets the
-					// message plus the DELETE text.
+					// records[0] throw here, before anything is deleted; the transaction is rolled
+					// back, the connection closed, and the caller gets the message.
 					HistoryRecord record1 = (HistoryRecord)records[0];
 					String deviceNoStr = record1.getRecordDeiceNo();
 					// Delete everything for this device from the earliest imported timestamp
@@ -224,6 +224,8 @@ namespace Torvono.Record
 				}
 				catch (Exception ex)
 				{
+					tan.Rollback();
+					cnn.Close();
 					throw new Exception(ex.Message + "\r\n" + cmdStr);
 				}
 				try
@@ -247,9 +249,8 @@ namespace Torvono.Record
 						cmd.Parameters.AddWithValue("@patientID", record.getRecordPatientID());
 						cmd.Parameters.AddWithValue("@deviceNo", String.Format("{0}", record.getRecordDeiceNo()));
 						int count = 0;
-						// A failed row is only written to the console and skipped. The loop goes
-						// on and the transaction still commits the rows that succeeded, so one bad
-						// record does not undo the import.
+						// A failed row is written to the console and rethrown, so the whole
+						// import, the delete included, is rolled back and the caller sees it.
 						try
 						{
 							count = cmd.ExecuteNonQuery();;
@@ -257,6 +258,7 @@ namespace Torvono.Record
 						catch(Exception ex)
 						{
 							Console.WriteLine(ex.Message);
+							throw;
 						}
 					}
 					// The delete and all inserts share this transaction, so they become visible
@@ -314,6 +316,8 @@ namespace Torvono.Record
 				}
 				catch (Exception ex)
 				{
+					tan.Rollback();
+					cnn.Close();
 					throw new Exception(ex.Message + "\r\n" + cmdStr);
 				}
 				try
@@ -343,6 +347,7 @@ namespace Torvono.Record
 						catch(Exception ex)
 						{
 							Console.WriteLine(ex.Message);
+							throw;
 						}
 					}
 					tan.Commit();
@@ -397,6 +402,8 @@ namespace Torvono.Record
 				}
 				catch (Exception ex)
 				{
+					tan.Rollback();
+					cnn.Close();
 					throw new Exception(ex.Message + "\r\n" + cmdStr);
 				}
 				try
@@ -423,6 +430,7 @@ namespace Torvono.Record
 						catch(Exception ex)
 						{
 							Console.WriteLine(ex.Message);
+							throw;
 						}
 					}
 					tan.Commit();
@@ -477,6 +485,8 @@ namespace Torvono.Record
 				}
 				catch (Exception ex)
 				{
+					tan.Rollback();
+					cnn.Close();
 					throw new Exception(ex.Message + "\r\n" + cmdStr);
 				}
 				try
@@ -502,6 +512,7 @@ namespace Torvono.Record
 						catch(Exception ex)
 						{
 							Console.WriteLine(ex.Message);
+							throw;
 						}
 					}
 					tan.Commit();
@@ -556,6 +567,8 @@ namespace Torvono.Record
 				}
 				catch (Exception ex)
 				{
+					tan.Rollback();
+					cnn.Close();
 					throw new Exception(ex.Message + "\r\n" + cmdStr);
 				}
 				try
@@ -581,6 +594,7 @@ namespace Torvono.Record
 						catch(Exception ex)
 						{
 							Console.WriteLine(ex.Message);
+							throw;
 						}
 					}
 					tan.Commit();
@@ -636,6 +650,8 @@ namespace Torvono.Record
 				}
 				catch (Exception ex)
 				{
+					tan.Rollback();
+					cnn.Close();
 					throw new Exception(ex.Message + "\r\n" + cmdStr);
 				}
 				try
@@ -660,6 +676,7 @@ namespace Torvono.Record
 						catch(Exception ex)
 						{
 							Console.WriteLine(ex.Message);
+							throw;
 						}
 					}
 					tan.Commit();
@@ -714,6 +731,8 @@ namespace Torvono.Record
 				}
 				catch (Exception ex)
 				{
+					tan.Rollback();
+					cnn.Close();
 					throw new Exception(ex.Message + "\r\n" + cmdStr);
 				}
 				try
@@ -740,6 +759,7 @@ namespace Torvono.Record
 						catch(Exception ex)
 						{
 							Console.WriteLine(ex.Message);
+							throw;
 						}
 					}
 					tan.Commit();
@@ -794,6 +814,8 @@ namespace Torvono.Record
 				}
 				catch (Exception ex)
 				{
+					tan.Rollback();
+					cnn.Close();
 					throw new Exception(ex.Message + "\r\n" + cmdStr);
 				}
 				try
@@ -820,6 +842,7 @@ namespace Torvono.Record
 						catch(Exception ex)
 						{
 							Console.WriteLine(ex.Message);
+							throw;
 						}
 					}
 					tan.Commit();

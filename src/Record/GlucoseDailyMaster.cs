@@ -93,14 +93,12 @@ namespace Torvono.Record
         /// <returns>該物件的項目總數</returns>
         public int AddRecordList(ArrayList alRecordList)
         {
-            int iAdd = 0;
-
             foreach (HistoryRecord record in alRecordList)
             {
-                iAdd += Add(record);
+                Add(record);
             }
 
-            return iAdd;
+            return aDataList.Count;
         }
 
 
@@ -356,7 +354,8 @@ namespace Torvono.Record
             if (iCnt > 0)
             {
                 // getGlucoseAvg walks the list twice more here, once per call.
-                dResult = Math.Sqrt(dSum / iCnt - getGlucoseAvg()*getGlucoseAvg());
+                // Rounding can leave equal readings a hair below zero, which would give NaN.
+                dResult = Math.Sqrt(Math.Max(0, dSum / iCnt - getGlucoseAvg()*getGlucoseAvg()));
             }
 
             return dResult;

@@ -487,7 +487,8 @@ namespace Torvono.Serial
         /// <summary>
         /// Length counts byte 3 through the last parameter, so no parameters gives cursorW 6 and
         /// length 3. The CRC covers those length bytes from byte 3 and is appended through
-        /// SetParamInt, which advances cursorW.
+        /// SetParamInt, which advances cursorW; cursorW is stepped back after it, so a retry
+        /// writes the same frame again.
         /// </summary>
         public void Write()
         {
@@ -504,6 +505,7 @@ namespace Torvono.Serial
             int crc = Torvono.Serial.CRC.createCRC(bufferW, 3, length);
 
             SetParamInt(crc);
+            cursorW -= 2;
 
             bufferW[5 + length] = 46;
             bufferW[6 + length] = 46;

@@ -131,11 +131,13 @@ namespace Torvono.Tests
             // BloodGlocose takes the unit from the device's configuration.
             new DBA().setGlocuseUnit(Seed.DeviceNo, 1);
             Properties.Settings.Default.glucoseUnit = 1;
-            double[] glucose = null, pie = null, old = null, standardDay = null, combination = null;
+            double[] glucose = null, grid = null, pie = null, old = null, standardDay = null, combination = null;
             Ui.RunMain(Ui.ChooseFirstPatient, main =>
             {
                 BloodGlocose screen = Ui.Show<BloodGlocose>(main, "toolStripButtonBloodGlucose");
                 glucose = Values(Ui.Get<Chart>(screen, "chartGlucose").Data.Y, 0);
+                grid = Ui.Get<DataGridView>(screen, "dataGridViewBG").Rows.Cast<DataGridViewRow>()
+                    .Select(row => row.Cells[1].Value).OfType<double>().ToArray();
                 pie = Values(Ui.Get<Chart>(screen, "chartPieGlucose").Data.Y, 0);
 
                 BloodGlocoseOld oldScreen = Ui.Show<BloodGlocoseOld>(main, "toolStripButtonBloodGlucoseOld");
@@ -152,6 +154,7 @@ namespace Torvono.Tests
             double[] mmol = { 3.5, 5.6, 10.0 };
             Assert.Empty(Ui.Messages);
             Assert.Equal(mmol, glucose);
+            Assert.Equal(new[] { 10.0, 5.6, 3.5 }, grid);
             Assert.Equal(new[] { 1.0, 1, 1 }, pie);
             Assert.Equal(mmol, old);
             Assert.Equal(mmol, standardDay);

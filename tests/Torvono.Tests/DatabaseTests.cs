@@ -1,6 +1,8 @@
 using System;
 using System.Data;
+using System.IO;
 using System.Linq;
+using Mono.Data.Sqlite;
 using Torvono.Record;
 using Torvono.torvonoDataSetTableAdapters;
 using Xunit;
@@ -41,6 +43,27 @@ namespace Torvono.Tests
             new BloodGlucosesTableAdapter().FillByPatientID(data.BloodGlucoses, Seed.PatientID, Day, Day.AddDays(4));
 
             Assert.Equal(new[] { 100.0, 111, 130 }, Amounts(data.BloodGlucoses));
+        }
+
+        [Fact]
+        public void AFailedImportKeepsWhatWasStoredAndReleasesTheDatabase()
+        {
+            DBA dba = new DBA();
+            dba.InsertBolus(Seed.List(Seed.Bolus(Day.AddHours(7), 2.5, "S")));
+            // The database refuses one row of the next import.
+            using (SqliteConnection connection = new SqliteConnection("Data Source=" + Path.Combine((string)AppDomain.CurrentDomain.GetData("DataDirectory"), "torvono.db")))
+            {
+                connection.Open();
+                new SqliteCommand("CREATE TRIGGER refuse BEFORE INSERT ON Bolus WHEN NEW.type = 'X' BEGIN SELECT RAISE(ABORT, 'refused'); END", connection).ExecuteNonQuery();
+            }
+
+            Assert.Throws<Exception>(() => dba.InsertBolus(Seed.List(Seed.Bolus(Day.AddHours(6), 3, "S"), Seed.Bolus(Day.AddHours(8), 1, "X"))));
+            Assert.Throws<Exception>(() => dba.InsertBolus(Seed.List()));
+            dba.InsertBolus(Seed.List(Seed.Bolus(Day.AddHours(9), 1.5, "S")));
+
+            torvonoDataSet data = new torvonoDataSet();
+            new BolusTableAdapter().FillByPatientID(data.Bolus, Seed.PatientID, Day, Day.AddDays(1));
+            Assert.Equal(new[] { 2.5, 1.5 }, Amounts(data.Bolus));
         }
 
         [Fact]

@@ -16,6 +16,9 @@ namespace Torvono.Tests
     {
         readonly List<Process> processes = new List<Process>();
 
+        /// <summary>The pump's end of the line, which a test can read when no stand-in runs.</summary>
+        public string PumpEnd;
+
         public PumpLine(string history, string serialNo = Seed.DeviceNo)
         {
             try
@@ -37,6 +40,7 @@ namespace Torvono.Tests
             Start("socat", string.Format("pty,raw,echo=0,link={0} pty,raw,echo=0,link={1}", port, pumpEnd), null);
             Until(() => File.Exists(port) && File.Exists(pumpEnd), "socat's pty pair");
             Settings.Default["pumpPort"] = port;
+            PumpEnd = pumpEnd;
             if (history == null)
                 return;
 

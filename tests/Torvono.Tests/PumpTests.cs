@@ -113,6 +113,8 @@ ALARM   2026-12-08 21:05:33 B
                     if (++opened == 1)
                     {
                         Ui.Get<TabControl>(form, "tabControl1").SelectedIndex = 1;
+                        // Choosing hour 4 on the way to hour 5 only shows its rate.
+                        Ui.Get<ComboBox>(form, "comboBoxHour").SelectedIndex = 4;
                         Ui.Get<ComboBox>(form, "comboBoxHour").SelectedIndex = 5;
                         Ui.Get<ComboBox>(form, "comboBoxBasal").SelectedIndex = 25;
                         Ui.Click(form, "toolStripButtonApply");
@@ -138,17 +140,23 @@ ALARM   2026-12-08 21:05:33 B
         public void SettingBGZoneStoresAnMmolPumpsZoneInMgPerDl()
         {
             Seed.Patients();
+            // The zone kept while the pump was still on mg/dL shows in the pump's mmol/L.
+            new Record.DBA().setGlocuseUnit(Seed.DeviceNo, 0);
+            new Record.DBA().setGlocuseZone(Seed.DeviceNo, 160, 70);
+            decimal[] shown = null;
             using (new PumpLine("SET glucoseUnit 1"))
                 Run("toolStripButtonBGZone", form =>
                 {
                     if (!(form is SettingBGZone))
                         return;
+                    shown = new[] { Ui.Get<NumericUpDown>(form, "numericUpDownHigh").Value, Ui.Get<NumericUpDown>(form, "numericUpDownLow").Value };
                     Ui.Get<NumericUpDown>(form, "numericUpDownHigh").Value = 10.0m;
                     Ui.Get<NumericUpDown>(form, "numericUpDownLow").Value = 3.9m;
                     Ui.Click(form, "toolStripButtonStart");
                 });
 
             Assert.Equal(new[] { "Glucose Zone Setting is applied." }, Ui.Messages);
+            Assert.Equal(new[] { 8.9m, 3.9m }, shown);
             Assert.Equal(new[] { "180|70" }, Rows("SELECT bgHigh, bgLow FROM Configures WHERE deviceNo = 'TV00012345'"));
         }
 
@@ -174,15 +182,17 @@ ALARM   2026-12-08 21:05:33 B
                     {
                         Assert.False(Ui.Get<NumericUpDown>(form, "numericUpDownMaxBolus").Enabled);
                         Ui.Click(form, "toolStripButtonApply");
+                        // 54 mg/dL, edited before the switch, is 3.0 mmol/L after it.
+                        Ui.Get<NumericUpDown>(form, "numericUpDownCFNight").Value = 54;
                         Ui.Get<ComboBox>(form, "comboBoxGlucoseUnit").SelectedIndex = 1;
                         Ui.Get<NumericUpDown>(form, "numericUpDownMaxBolus").Value = 25;
                         Ui.Get<NumericUpDown>(form, "numericUpDownCIRMorning").Value = 12;
-                        Ui.Get<NumericUpDown>(form, "numericUpDownCFNight").Value = 2.2m;
+                        Ui.Get<NumericUpDown>(form, "numericUpDownAIDR").Value = 40;
                         Ui.Click(form, "toolStripButtonApply");
                     }
                     else if (form is SettingDoctor)
                     {
-                        reported = new[] { "numericUpDownMaxBolus", "numericUpDownCIRMorning", "numericUpDownCFNight" }
+                        reported = new[] { "numericUpDownMaxBolus", "numericUpDownCIRMorning", "numericUpDownCFNight", "numericUpDownAIDR" }
                             .Select(name => Ui.Get<NumericUpDown>(form, name).Value).ToArray();
                         Ui.Click(form, "toolStripButtonClose");
                     }
@@ -193,7 +203,7 @@ ALARM   2026-12-08 21:05:33 B
                 });
 
             Assert.Equal(new[] { "The password is wrong.", "Setting is applied." }, Ui.Messages);
-            Assert.Equal(new[] { 25m, 12m, 2.2m }, reported);
+            Assert.Equal(new[] { 25m, 12m, 3.0m, 40m }, reported);
             Assert.Equal(new[] { "1" }, Rows("SELECT unit FROM Configures WHERE deviceNo = 'TV00012345'"));
         }
     
@@ -212,10 +222,18 @@ ALARM   2026-12-08 21:05:33 B
         public void NoPumpOnTheLineEndsInTheConnectionMessage()
         {
             Seed.Patients();
-            using (new PumpLine(null))
+            byte[] sent = new byte[256];
+            int count;
+            using (PumpLine line = new PumpLine(null))
+            using (FileStream pumpEnd = new FileStream(line.PumpEnd, FileMode.Open, FileAccess.Read))
+            {
                 Run("toolStripButtonSyncPump", form => { });
+                count = pumpEnd.Read(sent, 0, sent.Length);
+            }
 
             Assert.Equal(new[] { "Command is lost.\r\n\r\nPlease check the insulin pump." }, Ui.Messages);
+            // Each of the four tries sends the same 10-byte request.
+            Assert.Equal(Enumerable.Repeat(sent.Take(10), 4).SelectMany(frame => frame), sent.Take(count));
             Assert.Equal(new[] { "0" }, Rows("SELECT COUNT(*) FROM Configures"));
         }
     }

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using MySql.Data.MySqlClient;
@@ -53,6 +54,21 @@ namespace Torvono.Tests
             List<string> users = Query("SELECT USER_ID, USER_NAME, DEVICE_NO, CREATE_DATE IS NOT NULL FROM USER_INFO ORDER BY USER_ID");
             Assert.Equal(new[] { "Kim|Kim|TV00012345|1", "Lee TV00099999|Lee TV00099999|TV00099999|1" }, users);
             Assert.Equal(new[] { "doct|Kim", "doct|Lee TV00099999" }, Query("SELECT DOCTOR_ID, USER_ID FROM PATIENT_LIST ORDER BY USER_ID"));
+        }
+
+        [Fact]
+        public void ANameTooLongForTheServerUploadsNobody()
+        {
+            Seed.Patients();
+            new torvonoDataSetTableAdapters.PatientsTableAdapter().Insert(new string('L', 65), "TV00099999", DateTime.Now);
+            Query("DELETE FROM USER_INFO");
+            Query("DELETE FROM PATIENT_LIST");
+
+            Upload();
+
+            Assert.Single(Ui.Messages);
+            Assert.Contains("Data too long", Ui.Messages[0]);
+            Assert.Equal(new[] { "0|0" }, Query("SELECT (SELECT COUNT(*) FROM USER_INFO), (SELECT COUNT(*) FROM PATIENT_LIST)"));
         }
 
         [Fact]
