@@ -75,7 +75,7 @@ namespace Torvono
                         // The stored threshold is divided by 18 and rounded to one decimal in
                         // mmol/L mode, e.g. 160 becomes 8.9.
                         Properties.Settings.Default.glucoseNormalHigh
-                            = Math.Round(Convert.ToDouble(Properties.Settings.Default.glucoseNormalHigh) / 18.0, 1);
+                            = Math.Round(Properties.Settings.Default.glucoseNormalHigh / 18.0, 1);
                     }
                 }
                 else
@@ -99,7 +99,7 @@ namespace Torvono
                     if (Properties.Settings.Default.glucoseUnit == 1)
                     {
                         Properties.Settings.Default.glucoseNormalLow
-                            = Math.Round(Convert.ToDouble(Properties.Settings.Default.glucoseNormalLow) / 18.0, 1);
+                            = Math.Round(Properties.Settings.Default.glucoseNormalLow / 18.0, 1);
                     }
                 }
                 else
@@ -355,7 +355,7 @@ namespace Torvono
 
 
         double mMax = 0.0;
-        double[] maGlucose = new double[24];
+        double[] maInsulin = new double[24];
         int[] miCount = new int[24];
         /// <summary>
         /// This reloads basal, bolus, glucose and carbohydrate rows for mPatientID in the picker
@@ -366,7 +366,7 @@ namespace Torvono
         {
             // New arrays are made on every retrieval so the hourly sums do not carry over from the
             // previous range or toggle.
-            maGlucose = new double[24];
+            maInsulin = new double[24];
             miCount = new int[24];
 
             DateTime dtStart, dtEnd;
@@ -392,12 +392,10 @@ namespace Torvono
             {
                 for(int i = 0; i < torvonoDataSet.BasalHour.Count; i++)
                 {
-                    HistoryRecord historyRecord = new HistoryRecord();
                     int hour = torvonoDataSet.BasalHour[i].onDate.Hour;
-                    // Despite its name, maGlucose gathers insulin, not glucose. Basal amounts are
-                    // summed into the bucket for the hour (0-23) of each row's onDate, across all
-                    // days in the range.
-                    maGlucose[hour] += torvonoDataSet.BasalHour[i].amount;
+                    // Basal amounts are summed into the bucket for the hour (0-23) of each row's
+                    // onDate, across all days in the range.
+                    maInsulin[hour] += torvonoDataSet.BasalHour[i].amount;
                 }
             }
             
@@ -412,8 +410,8 @@ namespace Torvono
                     HistoryRecord historyRecord = new HistoryRecord();
                     // Bolus amounts go into the same hourly buckets as basal. Each bucket
                     // therefore holds total insulin for that clock hour over the whole range.
-                    maGlucose[torvonoDataSet.Bolus[i].onDate.Hour] +=
-                        Convert.ToDouble(torvonoDataSet.Bolus[i].amount);
+                    maInsulin[torvonoDataSet.Bolus[i].onDate.Hour] +=
+                        torvonoDataSet.Bolus[i].amount;
 
                     // Only consecutive bolus rows with an identical onDate are merged into one
                     // bar, with their amounts added. The same timestamp separated by another row
@@ -423,12 +421,12 @@ namespace Torvono
                         // stepCount - 1 is the index of the entry added last to alBolusStepList.
                         historyRecord = (HistoryRecord)alBolusStepList[stepCount - 1];
                         historyRecord.setRecordValue(historyRecord.getRecordValue()
-                            + Convert.ToDouble(torvonoDataSet.Bolus[i].amount));
+                            + torvonoDataSet.Bolus[i].amount);
                     }
                     else
                     {
                         historyRecord.setRecordDate(torvonoDataSet.Bolus[i].onDate);
-                        historyRecord.setRecordValue(Convert.ToDouble(torvonoDataSet.Bolus[i].amount));
+                        historyRecord.setRecordValue(torvonoDataSet.Bolus[i].amount);
                         alBolusStepList.Add(historyRecord);
                         prevTime = torvonoDataSet.Bolus[i].onDate;
 
@@ -584,7 +582,7 @@ namespace Torvono
                     // This turns hourly totals into per-day means, e.g. 6 units at hour 8 over 3
                     // days gives 2 units.
                     if (cntDays > 0)
-                        maGlucose[i] = maGlucose[i] / cntDays;
+                        maInsulin[i] = maInsulin[i] / cntDays;
                 }
                 for (int i = 0; i < (cntDays + 1); i++)
                 {
@@ -612,11 +610,6 @@ namespace Torvono
 
                             foreach (HistoryRecord hr in alGlucoseOneDay)
                             {
-                                double val = 0;
-                                val = hr.getRecordDate().AddDays(-i).ToOADate();
-                                val -= new DateTime(hr.getRecordDate().AddDays(-i).Year,
-                                    hr.getRecordDate().AddDays(-i).Month,
-                                    hr.getRecordDate().AddDays(-i).Day, 0, 0, 0).ToOADate();
                                 // Shifting by -i days puts a reading from day i onto dtFrom's
                                 // date. For example, 14:30 on the third day (i = 2) is plotted at
                                 // 14:30 on dtFrom, so all days overlay on one 24-hour axis.
@@ -651,7 +644,7 @@ namespace Torvono
                                 // One point is placed per hour, at dtFrom 00:00 + hour, matching
                                 // the X-axis window set above.
                                 chartStandardDay.Data.X[i, hour] = realDate.AddHours(hour).ToOADate();
-                                chartStandardDay.Data.Y[i, hour] = maGlucose[hour];
+                                chartStandardDay.Data.Y[i, hour] = maInsulin[hour];
                             }
                         }
                     }
@@ -668,18 +661,14 @@ namespace Torvono
 
             // carbo step        
             carbohydratesTableAdapter.FillByPatientID(torvonoDataSet.Carbohydrates, mPatientID, dtFrom, dtTo);
-            double mCaboAvg = 1000000;
             if (torvonoDataSet.Carbohydrates.Count > 0)
             {
                 for (int i = 0; i < torvonoDataSet.Carbohydrates.Count; i++)
                 {
                     HistoryRecord historyRecord = new HistoryRecord();
                     historyRecord.setRecordDate(torvonoDataSet.Carbohydrates[i].onDate);
-                    historyRecord.setRecordValue(Convert.ToDouble(torvonoDataSet.Carbohydrates[i].amount));
+                    historyRecord.setRecordValue(torvonoDataSet.Carbohydrates[i].amount);
                     alCarboList.Add(historyRecord);
-
-                    if (torvonoDataSet.Carbohydrates[i].amount < mCaboAvg)
-                        mCaboAvg = torvonoDataSet.Carbohydrates[i].amount;
                 }
 
                 count = 0;

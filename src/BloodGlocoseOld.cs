@@ -161,17 +161,17 @@ namespace Torvono
         {
             try
             {
-                DateTime dtm2 = dateTimePickerTo.Value;
-                DateTime dtm1 = dateTimePickerFrom.Value;
+                DateTime dtEnd = dateTimePickerTo.Value;
+                DateTime dtStart = dateTimePickerFrom.Value;
                 // The range is widened to whole days: From starts at midnight and To ends at
                 // 23:59:59, so a reading taken at any time on either end date is included.
-                DateTime from = new DateTime(dtm1.Year, dtm1.Month, dtm1.Day, 0, 0, 0);
-                DateTime to = new DateTime(dtm2.Year, dtm2.Month, dtm2.Day, 23, 59, 59);
+                DateTime from = new DateTime(dtStart.Year, dtStart.Month, dtStart.Day, 0, 0, 0);
+                DateTime to = new DateTime(dtEnd.Year, dtEnd.Month, dtEnd.Day, 23, 59, 59);
                 TimeSpan ts = to.Subtract(from);
                 // This is the number of calendar days in the range, counting both ends. For
-                // example, from the 3rd at 00:00 to the 5th at 23:59:59, ts.Days is 2, so ddd is
+                // example, from the 3rd at 00:00 to the 5th at 23:59:59, ts.Days is 2, so days is
                 // 3. It sets how many daily buckets and daily chart points are made.
-                int ddd = ts.Days + 1;
+                int days = ts.Days + 1;
 
                 // The table is filled before initChart runs. ClearBeforeFill is set, so each
                 // Retrieve replaces the previous rows instead of adding to them.
@@ -182,7 +182,7 @@ namespace Torvono
                 initChart();
                 // A one-day range shows time-only labels, since every point falls on the same
                 // date.
-                if (ddd > 1)
+                if (days > 1)
                 {
                     this.chartGlucose.AxisX.LabelsFormat.Format = ChartFX.WinForms.AxisFormat.DateTime;
                     this.chartGlucose.AxisX.LabelsFormat.CustomFormat = "MM-dd HH:mm";
@@ -198,7 +198,7 @@ namespace Torvono
                 this.chartGlucose.AxisX.Max = to.ToOADate();
                 this.chartGlucose.AxisX.Min = from.ToOADate();
 
-                ArrayList peList = new ArrayList();
+                ArrayList glucoseRecords = new ArrayList();
                 for (int i = 0; i < this.torvonoDataSet.BloodGlucoses.Count; i++)
                 {
                     HistoryRecord hr = new HistoryRecord();
@@ -213,47 +213,47 @@ namespace Torvono
                         value_mmol = Math.Round(value_mmol / 18, 1);
                         hr.setRecordValue(value_mmol);
                     }
-                    peList.Add(hr);
+                    glucoseRecords.Add(hr);
                     this.alGlucoseList.Add(hr);
                 }
 
                 
                 // One bucket is made for every day in the range, including days with no readings,
                 // so chart index j always means From plus j days.
-                ArrayList allList = new ArrayList();
-                for (int j = 0; j < ddd; j++)
+                ArrayList dailyList = new ArrayList();
+                for (int j = 0; j < days; j++)
                 {
                     DateTime day = from.AddDays(j);
                     GlucoseDailyMaster gdm = new GlucoseDailyMaster(day, Torvono.Properties.Settings.Default.glucoseUnit);
-                    allList.Add(gdm);
+                    dailyList.Add(gdm);
                 }
 
-                foreach (HistoryRecord hr in peList)
+                foreach (HistoryRecord hr in glucoseRecords)
                 {
                     // The bucket index is the number of whole days since From at midnight. A
                     // reading on the 5th at 10:00 with From on the 3rd gives index 2. This holds
-                    // only while every reading lies between from and to, so it stays in 0..ddd-1.
+                    // only while every reading lies between from and to, so it stays in 0..days-1.
                     TimeSpan tsIndex = hr.getRecordDate().Subtract(from);
                     int iIndex = tsIndex.Days;
-                    ((GlucoseDailyMaster)(allList[iIndex])).Add(hr);
+                    ((GlucoseDailyMaster)(dailyList[iIndex])).Add(hr);
                 }
 
-                for (int j = 0; j < ddd; j++)
+                for (int j = 0; j < days; j++)
                 {
-                    GlucoseDailyMaster pdm = ((GlucoseDailyMaster)(allList[j]));
+                    GlucoseDailyMaster gdm = ((GlucoseDailyMaster)(dailyList[j]));
                     // Each daily point is placed by its day index. A day without readings still
                     // keeps its slot, with whatever values that bucket reports.
-                    this.chartGlucoseDaily.Data.Labels[j] = pdm.getRecordDate().ToString("MM-dd");
-                    this.chartGlucoseDaily.Data.Y[0, j] = pdm.getGlucoseAvg();
-                    this.chartGlucoseDaily.Data.Y[1, j] = pdm.getGlucoseHigh();
-                    this.chartGlucoseDaily.Data.Y[2, j] = pdm.getGlucoseLow();
+                    this.chartGlucoseDaily.Data.Labels[j] = gdm.getRecordDate().ToString("MM-dd");
+                    this.chartGlucoseDaily.Data.Y[0, j] = gdm.getGlucoseAvg();
+                    this.chartGlucoseDaily.Data.Y[1, j] = gdm.getGlucoseHigh();
+                    this.chartGlucoseDaily.Data.Y[2, j] = gdm.getGlucoseLow();
                 }
 
 
                 // X is set explicitly from each reading's time, so points sit at their real time
                 // on the axis rather than being evenly spaced.
                 int k = 0;
-                foreach (HistoryRecord hr in peList)
+                foreach (HistoryRecord hr in glucoseRecords)
                 {
                     this.chartGlucose.Data.X[0, k] = hr.getRecordDate().ToOADate();
                     this.chartGlucose.Data.Y[0, k] = hr.getRecordValue();
@@ -266,8 +266,6 @@ namespace Torvono
                 // partly filled.
                 MessageBox.Show(ex.Message);
             }
-            finally
-            { }
         }
 
         private void btnToday_Click(object sender, EventArgs e)

@@ -72,12 +72,12 @@ namespace Torvono
         {
             try
             {
-                DateTime fromDate = dateTimePickerTo.Value;
-                DateTime toDate = dateTimePickerFrom.Value;
+                DateTime toDate = dateTimePickerTo.Value;
+                DateTime fromDate = dateTimePickerFrom.Value;
                 // fromDate2 is midnight of the From picker's day and toDate2 is 23:59:59 of the To
                 // picker's day, so the query covers whole days at both ends.
-                DateTime fromDate2 = new DateTime(toDate.Year, toDate.Month, toDate.Day, 0, 0, 0);
-                DateTime toDate2 = new DateTime(fromDate.Year, fromDate.Month, fromDate.Day, 23, 59, 59);
+                DateTime fromDate2 = new DateTime(fromDate.Year, fromDate.Month, fromDate.Day, 0, 0, 0);
+                DateTime toDate2 = new DateTime(toDate.Year, toDate.Month, toDate.Day, 23, 59, 59);
 
                 var ts = toDate2.Subtract(fromDate2);
                 // The span falls one second short of a full day count, so Days is one less than
@@ -120,7 +120,7 @@ namespace Torvono
                     {
                         // mmol/L is mg/dL divided by 18, rounded to one decimal. For example, 180
                         // mg/dL becomes 10.0.
-                        double dGlucose = (double)this.torvonoDataSet.BloodGlucoses[i].amount;
+                        double dGlucose = this.torvonoDataSet.BloodGlucoses[i].amount;
                         //Double mmol
                         dGlucose = Math.Round(dGlucose / 18, 1);
                         hr.setRecordValue(dGlucose);
@@ -138,7 +138,7 @@ namespace Torvono
                     }
                     else
                     {
-                        d = (double)this.torvonoDataSet.BloodGlucoses[i].amount;
+                        d = this.torvonoDataSet.BloodGlucoses[i].amount;
                         hr.setRecordValue(d);
 
                         if (isFirst)
@@ -166,7 +166,7 @@ namespace Torvono
 
                 for (int i = 0; i < days; i++)
                 {
-                    DateTime dt = fromDate2.AddDays((double)i);
+                    DateTime dt = fromDate2.AddDays(i);
 
                     GlucoseDailyMaster gdm = new GlucoseDailyMaster(dt, Properties.Settings.Default.glucoseUnit);
                     tempList.Add(gdm);
@@ -210,9 +210,7 @@ namespace Torvono
                         chartGlucose[i].MarkerShape = ChartFX.WinForms.MarkerShape.Rect;
                         foreach (HistoryRecord hr in list)
                         {
-                            double time = 0;
-
-                            time = hr.getRecordDate().ToOADate();
+                            double time = hr.getRecordDate().ToOADate();
                             DateTime dt = hr.getRecordDate();
 
                             // Subtracting that day's midnight leaves the time of day as a fraction

@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Windows.Forms;
-using XWForms = ChartFX.WinForms;
 
 using Torvono.Record;
 
@@ -56,7 +55,7 @@ namespace Torvono
             // Retrieve overrides this per range, so it must stay ahead of that override.
             chartCarbohydrate.AxisX.LabelsFormat.Format = ChartFX.WinForms.AxisFormat.Date;
             chartCarbohydrate.Series[0].Text = "Carbohydrate(g)";
-            chartCarbohydrate.Series[0].Gallery = XWForms.Gallery.Lines;
+            chartCarbohydrate.Series[0].Gallery = ChartFX.WinForms.Gallery.Lines;
             chartCarbohydrate.Series[0].Pane = chartCarbohydrate.Panes[0];
 
             chartCarbohydrateDaily.Data.Clear();
@@ -112,7 +111,7 @@ namespace Torvono
                 {
                     HistoryRecord hrCarboRecord = new HistoryRecord();
                     hrCarboRecord.setRecordDate(this.torvonoDataSet.Carbohydrates[i].onDate);
-                    hrCarboRecord.setRecordValue((double)this.torvonoDataSet.Carbohydrates[i].amount);
+                    hrCarboRecord.setRecordValue(this.torvonoDataSet.Carbohydrates[i].amount);
 
                     alCarboList.Add(hrCarboRecord);
                 }
@@ -134,14 +133,14 @@ namespace Torvono
                 chartCarbohydrateDaily.AxisX.Max = dtToDate.ToOADate();
                 chartCarbohydrateDaily.AxisX.Min = dtFromDate.ToOADate();
 
-                ArrayList alCarboDaiy = new ArrayList();
+                ArrayList alCarboDaily = new ArrayList();
 
                 for (int i = 0; i < iPeriod; i++)
                 {
                     DateTime dtDate = dtFromDate.AddDays(i);
                     CarbohydrateDailyMaster carbodailyRecordMaster = new CarbohydrateDailyMaster(dtDate);
 
-                    alCarboDaiy.Add(carbodailyRecordMaster);
+                    alCarboDaily.Add(carbodailyRecordMaster);
                 }
 
                 foreach (HistoryRecord hRecord in alCarboList)
@@ -152,13 +151,13 @@ namespace Torvono
                     // dtFromDate through dtToDate.
                     int iDays = timeBetween.Days;
 
-                    ((CarbohydrateDailyMaster)alCarboDaiy[iDays]).Add(hRecord);
+                    ((CarbohydrateDailyMaster)alCarboDaily[iDays]).Add(hRecord);
                 }
 
                 // Set X, Y Axis
                 for (int i = 0; i < iPeriod; i++)
                 {
-                    CarbohydrateDailyMaster carbodailyRecordMaster = (CarbohydrateDailyMaster)alCarboDaiy[i];
+                    CarbohydrateDailyMaster carbodailyRecordMaster = (CarbohydrateDailyMaster)alCarboDaily[i];
                     chartCarbohydrateDaily.Data.X[i] = carbodailyRecordMaster.getRecordDate().ToOADate();
                     // Days with no entries still get a point, with the sum of an empty bucket.
                     chartCarbohydrateDaily.Data.Y[i] = carbodailyRecordMaster.getCarboSum();
@@ -166,7 +165,7 @@ namespace Torvono
             }
             catch (Exception ex)
             {
-                // Query errors and a bucket index outside alCarboDaiy both end here. The charts
+                // Query errors and a bucket index outside alCarboDaily both end here. The charts
                 // may then be partly filled.
                 MessageBox.Show( ex.Message);
             }
