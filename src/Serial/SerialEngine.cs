@@ -177,7 +177,7 @@ namespace Torvono.Serial
 
             for (int i = 0; i < size; i++)
             {
-                arrC[i] = (char)(arrTemp[i] + (byte)'A');
+                arrC[i] = (char)(arrTemp[i] + 'A');
             }
 
             string strResult = new string(arrC);
@@ -234,8 +234,8 @@ namespace Torvono.Serial
             try
             {
                 ResetBuffer();
-                SetCommand(48);
-                SetSubCommand(1);
+                SetCommand(SerialParam.CTRL_CMD_COMM);
+                SetSubCommand(SerialParam.CTRL_SUB_COMM_CONNECT);
                 Command();
             }
             catch (Exception e)
@@ -254,8 +254,8 @@ namespace Torvono.Serial
             try
             {
                 ResetBuffer();
-                SetCommand(48);
-                SetSubCommand(2);
+                SetCommand(SerialParam.CTRL_CMD_COMM);
+                SetSubCommand(SerialParam.CTRL_SUB_COMM_DISCONNECT);
                 Command();
 
             }
@@ -499,10 +499,7 @@ namespace Torvono.Serial
             bufferW[2] = length;
             bufferW[3] = 241;
 
-            byte[] arrTemp = new byte[length];           
-            Array.Copy(bufferW, 4, arrTemp, 0, length);
-
-            int crc = Torvono.Serial.CRC.createCRC(bufferW, 3, length);
+            int crc = CRC.createCRC(bufferW, 3, length);
 
             SetParamInt(crc);
             cursorW -= 2;
@@ -531,13 +528,11 @@ namespace Torvono.Serial
         /// </summary>
         public int Read()
         {
-            // Local read index, separate from the write cursor field.
-            int cursorW = 0;
+            int index = 0;
 
             try
             {
-                int byteToRead = serialPort.BytesToRead;
-                if (byteToRead.Equals(0))
+                if (serialPort.BytesToRead == 0)
                 {
                     return 0;
                 }
@@ -550,22 +545,22 @@ namespace Torvono.Serial
 
                 while (true)
                 {
-                    serialPort.Read(bufferR, cursorW, 1);
+                    serialPort.Read(bufferR, index, 1);
 
                     bool doRepeat = false;
 
                     // Until two 126 bytes are in place, each non-126 byte is overwritten by the
                     // next one, which drops leading noise.
-                    if (cursorW < 2)
+                    if (index < 2)
                     {
-                        if (bufferR[cursorW] != 126)
+                        if (bufferR[index] != 126)
                         {
                             doRepeat = true;
                         }
                     }
                     else
                     {
-                        if (bufferR[cursorW].Equals((byte)46))
+                        if (bufferR[index] == 46)
                             dotCount++;
                         else
                             dotCount = 0;
@@ -577,20 +572,18 @@ namespace Torvono.Serial
                         {
                             byte length = bufferR[2];
 
-                            if (length + 6 == cursorW)
+                            if (length + 6 == index)
                                 break;
 
-                            if (cursorW > length + 6)
+                            if (index > length + 6)
                                 throw new Exception("Length Error");
                         }
                     }
 
-                    if (!doRepeat) cursorW++;
+                    if (!doRepeat) index++;
                 }
 
-                if ((bufferR[0].Equals((byte)126).Equals(false))
-                    || (bufferR[1].Equals((byte)126).Equals(false))
-                    )
+                if (bufferR[0] != 126 || bufferR[1] != 126)
                 {
                     throw new Exception("Head Error");
                 }
@@ -602,7 +595,7 @@ namespace Torvono.Serial
                 throw e;
             }
 
-            return cursorW;
+            return index;
         }
 
         /// <summary>
@@ -611,12 +604,11 @@ namespace Torvono.Serial
         /// </summary>
         public int Read(int record)
         {
-            int cursorW = 0;
+            int index = 0;
 
             try
             {
-                int byteToRead = serialPort.BytesToRead;
-                if (byteToRead.Equals(0))
+                if (serialPort.BytesToRead == 0)
                 {
                     return 0;
                 }
@@ -629,24 +621,24 @@ namespace Torvono.Serial
                 {
                     // Only record 0 is scanned for 126,126 and header-checked. Later records are
                     // stored as they arrive.
-                    cursorW = numRecord * 59;
+                    index = numRecord * 59;
 
                     while (true)
                     {
-                        serialPort.Read(bufferR, cursorW, 1);
+                        serialPort.Read(bufferR, index, 1);
 
                         bool doRepeat = false;
 
-                        if (cursorW < 2)
+                        if (index < 2)
                         {
-                            if (bufferR[cursorW] != 126)
+                            if (bufferR[index] != 126)
                             {
                                 doRepeat = true;
                             }
                         }
                         else
                         {
-                            if (bufferR[cursorW].Equals((byte)46))
+                            if (bufferR[index] == 46)
                                 dotCount++;
                             else
                                 dotCount = 0;
@@ -657,21 +649,19 @@ namespace Torvono.Serial
                                 // byte, so all records must share that length.
                                 byte length = bufferR[2];
 
-                                if (length + 6 + numRecord * 59 == cursorW)
+                                if (length + 6 + numRecord * 59 == index)
                                     break;
 
-                                if (cursorW > length + 6 + numRecord * 59)
+                                if (index > length + 6 + numRecord * 59)
                                     throw new Exception("Length Error");
                             }
                         }
 
-                        if (!doRepeat) cursorW++;
+                        if (!doRepeat) index++;
                     }
                 }
 
-                if ((bufferR[0].Equals((byte)126).Equals(false))
-                    || (bufferR[1].Equals((byte)126).Equals(false))
-                    )
+                if (bufferR[0] != 126 || bufferR[1] != 126)
                 {
                     throw new Exception("Head Error");
                 }
@@ -683,7 +673,7 @@ namespace Torvono.Serial
                 throw e;
             }
             // Index of the last byte of the last record.
-            return cursorW;
+            return index;
         }
     }
 }
