@@ -747,8 +747,8 @@ public class SettingDoctor : Form
 			// sent and stored as 8. Load reverses this by multiplying by 5.
 			tempAIDR /= 5;
 			engine.ResetBuffer();
-			engine.SetCommand(51);
-			engine.SetSubCommand(4);
+			engine.SetCommand(Serial.SerialParam.SYNC_CMD_WRITE);
+			engine.SetSubCommand(Serial.SerialParam.SYNC_SUB_CARBO);
 			// In mmol/L, CF and target carry one decimal, so they are sent multiplied by 100 as
 			// integers. For example, 2.8 is sent as 280. In mg/dL they are sent as whole numbers,
 			// with any fraction cut off by the cast.
@@ -784,8 +784,8 @@ public class SettingDoctor : Form
 			var decBasal = numericUpDownMaxBasal.Value;
 			var decDaily = numericUpDownMaxDaily.Value;
 			engine.ResetBuffer();
-			engine.SetCommand(51);
-			engine.SetSubCommand(5);
+			engine.SetCommand(Serial.SerialParam.SYNC_CMD_WRITE);
+			engine.SetSubCommand(Serial.SerialParam.SYNC_SUB_MAX);
 			// All three maximums are sent multiplied by 100. For example, a basal maximum of 1.5
 			// is sent as 150.
 			engine.SetParamInt((int)(decBolus * 100));
@@ -806,8 +806,8 @@ public class SettingDoctor : Form
 			}
 
 			engine.ResetBuffer();
-			engine.SetCommand(51);
-			engine.SetSubCommand(3);
+			engine.SetCommand(Serial.SerialParam.SYNC_CMD_WRITE);
+			engine.SetSubCommand(Serial.SerialParam.SYNC_SUB_GENER);
 			// The increments come from the pump record and are not edited here. Each is multiplied
 			// by 100 and must fit in a byte.
 			engine.SetParamByte((byte)(pump.basalInc * 100));
@@ -823,8 +823,8 @@ public class SettingDoctor : Form
 			pump.bolusPreset = bytBolusPreset;
 
 			engine.ResetBuffer();
-			engine.SetCommand(51);
-			engine.SetSubCommand(9);
+			engine.SetCommand(Serial.SerialParam.SYNC_CMD_WRITE);
+			engine.SetSubCommand(Serial.SerialParam.SYNC_SUB_GLUCOMODE);
 			// The index follows the combo item order: 0 is mg/dL and 1 is mmol/L. The same rule
 			// applies to pump.glucoseUnit.
 			engine.SetParamByte((byte)comboBoxGlucoseUnit.SelectedIndex);
@@ -847,8 +847,8 @@ public class SettingDoctor : Form
 			int intCIRNight = (int)numericUpDownCIRNight.Value;
 			decimal decCFNight = numericUpDownCFNight.Value;
 			engine.ResetBuffer();
-			engine.SetCommand(51);
-			engine.SetSubCommand(13);
+			engine.SetCommand(Serial.SerialParam.SYNC_CMD_WRITE);
+			engine.SetSubCommand(Serial.SerialParam.SYNC_SUB_CIRCF);
 			// This uses the same scaling rule as sub-command 4. Each period is sent in CIR, CF
 			// order.
 			if (pump.glucoseUnit == 1)

@@ -610,8 +610,8 @@ namespace Torvono
             for (int i = 0; i < 4; i++)
             {
                 engine.ResetBuffer();
-                engine.SetCommand((byte)51);
-                engine.SetSubCommand((byte)2);
+                engine.SetCommand(SerialParam.SYNC_CMD_WRITE);
+                engine.SetSubCommand(SerialParam.SYNC_SUB_BASAL);
                 for (int j = 0; j < 24; j++)
                 {
                     // Rates go out in hundredths, so 1.25 is sent as 125. The cast truncates, so

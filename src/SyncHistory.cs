@@ -116,7 +116,7 @@ namespace Torvono
                 progressBar.Value = 30;
                 this.Update();
 
-                Down(1);
+                Down(SerialParam.DOWNLOAD_SUB_BOLUS);
                 // This pause between steps gives the link time to settle before the next request.
                 System.Threading.Thread.Sleep(200);
                 // An empty category is skipped, so the insert methods never receive an empty list.
@@ -131,7 +131,7 @@ namespace Torvono
                 progressBar.Value = 40;
                 this.Update();
 
-                Down(4);
+                Down(SerialParam.DOWNLOAD_SUB_GLUCO);
                 System.Threading.Thread.Sleep(200);
                 if (records.Count > 0)
                     dba.InsertBloodGlucose(records);
@@ -144,7 +144,7 @@ namespace Torvono
                 progressBar.Value = 50;
                 this.Update();
 
-                Down(7);
+                Down(SerialParam.DOWNLOAD_SUB_CARBO);
                 System.Threading.Thread.Sleep(200);
                 if (records.Count > 0)
                     dba.InsertCarbohydrate(records);
@@ -157,7 +157,7 @@ namespace Torvono
                 progressBar.Value = 60;
                 this.Update();
 
-                Down(2);
+                Down(SerialParam.DOWNLOAD_SUB_DAILY);
                 System.Threading.Thread.Sleep(200);
                 if (records.Count > 0)
                     dba.InsertDaily(records);
@@ -170,7 +170,7 @@ namespace Torvono
                 progressBar.Value = 70;
                 this.Update();
 
-                Down(9);
+                Down(SerialParam.DOWNLOAD_SUB_SUSPEND);
                 System.Threading.Thread.Sleep(200);
                 if (records.Count > 0)
                     dba.InsertSuspend(records);
@@ -181,7 +181,7 @@ namespace Torvono
                 progressBar.Value = 80;
                 this.Update();
 
-                Down(10);
+                Down(SerialParam.DOWNLOAD_SUB_BASALHOUR);
                 System.Threading.Thread.Sleep(200);
                 if (records.Count > 0)
                     dba.InsertBasalHour(records);
@@ -194,7 +194,7 @@ namespace Torvono
                 progressBar.Value = 90;
                 this.Update();
 
-                Down(11);
+                Down(SerialParam.DOWNLOAD_SUB_TB);
                 System.Threading.Thread.Sleep(200);
                 if (records.Count > 0)
                     dba.InsertTempBasal(records);
@@ -207,7 +207,7 @@ namespace Torvono
                 progressBar.Value = 100;
                 this.Update();
 
-                Down(5);
+                Down(SerialParam.DOWNLOAD_SUB_ALARM);
                 System.Threading.Thread.Sleep(200);
                 if (records.Count > 0)
                     dba.InsertAlarm(records);
@@ -246,7 +246,7 @@ namespace Torvono
         private void Down(byte Param)
         {
             engine.ResetBuffer();
-            engine.SetCommand(0x31);
+            engine.SetCommand(SerialParam.DOWNLOAD_CMD);
             engine.SetSubCommand(Param);
             engine.Write();
 
@@ -295,7 +295,7 @@ namespace Torvono
 
                         switch (kind)
                         {
-                            case 0x01:
+                            case SerialParam.RECORD_TYPE_BOLUS:
                                 // A year byte of 0 to 255 gives 2000 to 2255. A month or day
                                 // outside its range throws ArgumentOutOfRangeException. Seconds
                                 // are fixed at zero here because the seconds byte holds the
@@ -340,7 +340,7 @@ namespace Torvono
                                 records.Add(record);
                                 break;
 
-                            case 0x02:
+                            case SerialParam.RECORD_TYPE_DAILY:
                                 // A daily record keeps only the date, because the time bytes carry
                                 // the totals instead.
                                 d = new DateTime((int)(year + 2000), (int)month, (int)day, 0, 0, 0);
@@ -362,7 +362,7 @@ namespace Torvono
                                 break;
 
 
-                            case 0x06:
+                            case SerialParam.RECORD_TYPE_GLUCOSE:
                                 d = new DateTime((int)(year + 2000), (int)month, (int)day, (int)hour, (int)minute, (int)second);
                                 record.setRecordDate(d);
                                 // Unlike the other kinds, this value is stored as received,
@@ -373,7 +373,7 @@ namespace Torvono
                                 records.Add(record);
                                 break;
 
-                            case 0x08:
+                            case SerialParam.RECORD_TYPE_CARBO:
                                 d = new DateTime((int)(year + 2000), (int)month, (int)day, (int)hour, (int)minute, (int)second);
                                 record.setRecordDate(d);
                                 record.setRecordValue(value);
@@ -382,7 +382,7 @@ namespace Torvono
                                 records.Add(record);
                                 break;
 
-                            case 0x03:
+                            case SerialParam.RECORD_TYPE_PRIME:
                                 d = new DateTime((int)(year + (int)2000), (int)month, (int)day, (int)hour, (int)minute, (int)second);
                                 record.setRecordDate(d);
                                 value /= 100.0;
@@ -392,7 +392,7 @@ namespace Torvono
                                 records.Add(record);
                                 break;
 
-                            case 0x04:
+                            case SerialParam.RECORD_TYPE_ERROR:
                                 d = new DateTime((int)(year + 2000), (int)month, (int)day, (int)hour, (int)minute, (int)second);
                                 record.setRecordDate(d);
                                 value /= 100.0;
@@ -402,7 +402,7 @@ namespace Torvono
                                 records.Add(record);
                                 break;
 
-                            case 0x05:
+                            case SerialParam.RECORD_TYPE_ALARM:
                                 d = new DateTime((int)(year + 2000), (int)month, (int)day, (int)hour, (int)minute, (int)second);
                                 record.setRecordDate(d);
                                 string alarms = "None";
@@ -423,7 +423,7 @@ namespace Torvono
                                 records.Add(record);
                                 break;
 
-                            case 0x0B:
+                            case SerialParam.RECORD_TYPE_SUSPEND:
                                 d = new DateTime((int)(year + 2000), (int)month, (int)day, (int)hour, (int)minute, (int)second);
                                 record.setRecordDate(d);
                                 // Only type 0x46 gives "Off". Every other code gives "On". The
@@ -438,7 +438,7 @@ namespace Torvono
                                 records.Add(record);
                                 break;
 
-                            case 0x0C:
+                            case SerialParam.RECORD_TYPE_BASALHOUR:
                                 d = new DateTime((int)(year + 2000), (int)month, (int)day, (int)hour, (int)minute, (int)second);
                                 record.setRecordDate(d);
                                 value /= 100.0;
@@ -448,7 +448,7 @@ namespace Torvono
                                 records.Add(record);
                                 break;
 
-                            case 0x0D:
+                            case SerialParam.RECORD_TYPE_TB:
                                 d = new DateTime((int)(year + 2000), (int)month, (int)day, (int)hour, (int)minute, (int)second);
                                 record.setRecordDate(d);
                                 // The raw type byte is kept as a character code.

@@ -100,7 +100,7 @@ namespace Torvono
 				this.toolStripStatusLabel.Text = "downloading bolus...";
 				this.progressBar.Value = 30;
 				this.Update();
-				this.Down(1);
+				this.Down(SerialParam.DOWNLOAD_SUB_BOLUS);
 				// The 200 ms pause separates one history request from the next on the serial link.
 				Thread.Sleep(200);
 				// An insert runs only when at least one record arrived, so an empty category
@@ -113,7 +113,7 @@ namespace Torvono
 				this.toolStripStatusLabel.Text = "downloading blood glucose...";
 				this.progressBar.Value = 40;
 				this.Update();
-				this.Down(4);
+				this.Down(SerialParam.DOWNLOAD_SUB_GLUCO);
 				Thread.Sleep(200);
 				if(records.Count > 0) dba.InsertBloodGlucose(this.records);
 				this.checkBoxGlucose.Checked = true;
@@ -123,7 +123,7 @@ namespace Torvono
 				this.toolStripStatusLabel.Text = "downloading carbohydrate...";
 				this.progressBar.Value = 50;
 				this.Update();
-				this.Down(7);
+				this.Down(SerialParam.DOWNLOAD_SUB_CARBO);
 				Thread.Sleep(200);
 				if(records.Count > 0) dba.InsertCarbohydrate(this.records);
 				this.checkBoxCarbo.Checked = true;
@@ -133,7 +133,7 @@ namespace Torvono
 				this.toolStripStatusLabel.Text = "downloading daily total...";
 				this.progressBar.Value = 60;
 				this.Update();
-				this.Down(2);
+				this.Down(SerialParam.DOWNLOAD_SUB_DAILY);
 				Thread.Sleep(200);
 				if(records.Count > 0) dba.InsertDaily(this.records);
 				this.checkBoxDaily.Checked = true;
@@ -144,7 +144,7 @@ namespace Torvono
 				this.progressBar.Value = 70;
 				this.Update();
 				// The suspend step sets no checkbox, because the form has none for it.
-				this.Down(9);
+				this.Down(SerialParam.DOWNLOAD_SUB_SUSPEND);
 				Thread.Sleep(200);
 				if(records.Count > 0) dba.InsertSuspend(this.records);
 
@@ -152,7 +152,7 @@ namespace Torvono
 				this.toolStripStatusLabel.Text = "downloading basal hour...";
 				this.progressBar.Value = 80;
 				this.Update();
-				this.Down(10);
+				this.Down(SerialParam.DOWNLOAD_SUB_BASALHOUR);
 				Thread.Sleep(200);
 				if(records.Count > 0) dba.InsertBasalHour(this.records);
 				this.checkBoxBasalHour.Checked = true;
@@ -162,7 +162,7 @@ namespace Torvono
 				this.toolStripStatusLabel.Text = "downloading tb...";
 				this.progressBar.Value = 90;
 				this.Update();
-				this.Down(11);
+				this.Down(SerialParam.DOWNLOAD_SUB_TB);
 				Thread.Sleep(200);
 				if(records.Count > 0) dba.InsertTempBasal(this.records);
 				this.checkBoxTemporaryBasal.Checked = true;
@@ -172,7 +172,7 @@ namespace Torvono
 				this.toolStripStatusLabel.Text = "downloading alarms...";
 				this.progressBar.Value = 100;
 				this.Update();
-				this.Down(5);
+				this.Down(SerialParam.DOWNLOAD_SUB_ALARM);
 				Thread.Sleep(200);
 				if(records.Count > 0) dba.InsertAlarm(this.records);
 				this.checkBoxAlarm.Checked = true;
@@ -200,14 +200,14 @@ namespace Torvono
 		}
 
 		/// <summary>
-		/// Sends command 49 with Param as the sub-command, then collects every history reply into
+		/// Sends DOWNLOAD_CMD with Param as the sub-command, then collects every history reply into
 		/// records until the pump goes quiet. It returns early on the first reply whose sub-command
 		/// differs from Param, so a stray or end-of-list frame ends this category at once.
 		/// </summary>
 		private void Down(byte Param)
 		{
 			this.engine.ResetBuffer();
-			this.engine.SetCommand(49);
+			this.engine.SetCommand(SerialParam.DOWNLOAD_CMD);
 			this.engine.SetSubCommand(Param);
 			this.engine.Write();
 
@@ -247,7 +247,7 @@ namespace Torvono
 					{
 						switch (rTYPE)
 						{
-							case 1:
+							case SerialParam.RECORD_TYPE_BOLUS:
 								// Type 1 drops the seconds field from the timestamp because rSEC
 								// is reused below as the second half of the duration.
 								recordDateTime = new DateTime(rYEAR + 2000, rMONTH, rDAY, rHOUR, rMIN, 0);
@@ -289,7 +289,7 @@ namespace Torvono
 								record.setRecordDeviceNo(this.mDeviceNo);
 								this.records.Add(record);
 								break;
-							case 2:
+							case SerialParam.RECORD_TYPE_DAILY:
 								recordDateTime = new DateTime(rYEAR + 2000, rMONTH, rDAY, 0, 0, 0);
 								record.setRecordDate(recordDateTime);
 								// Daily totals pack two 16-bit values into the time bytes, high
@@ -306,7 +306,7 @@ namespace Torvono
 								record.setRecordDeviceNo(this.mDeviceNo);
 								this.records.Add(record);
 								break;
-							case 6:
+							case SerialParam.RECORD_TYPE_GLUCOSE:
 								recordDateTime = new DateTime(rYEAR + 2000, rMONTH, rDAY, rHOUR, rMIN, rSEC);
 								record.setRecordDate(recordDateTime);
 								// Types 6 and 8 store the pulse count unscaled, unlike the other
@@ -316,7 +316,7 @@ namespace Torvono
 								record.setRecordDeviceNo(this.mDeviceNo);
 								this.records.Add(record);
 								break;
-							case 8:
+							case SerialParam.RECORD_TYPE_CARBO:
 								recordDateTime = new DateTime(rYEAR + 2000, rMONTH, rDAY, rHOUR, rMIN, rSEC);
 								record.setRecordDate(recordDateTime);
 								record.setRecordValue(rPULSE);
@@ -324,16 +324,7 @@ namespace Torvono
 								record.setRecordDeviceNo(this.mDeviceNo);
 								this.records.Add(record);
 								break;
-							case 3:
-								recordDateTime = new DateTime(rYEAR + 2000, rMONTH, rDAY, rHOUR, rMIN, rSEC);
-								record.setRecordDate(recordDateTime);
-								rPULSE /= 100.0;
-								record.setRecordValue(rPULSE);
-								record.setRecordPatientID(this.mPatientID);
-								record.setRecordDeviceNo(this.mDeviceNo);
-								this.records.Add(record);
-								break;
-							case 4:
+							case SerialParam.RECORD_TYPE_PRIME:
 								recordDateTime = new DateTime(rYEAR + 2000, rMONTH, rDAY, rHOUR, rMIN, rSEC);
 								record.setRecordDate(recordDateTime);
 								rPULSE /= 100.0;
@@ -342,7 +333,16 @@ namespace Torvono
 								record.setRecordDeviceNo(this.mDeviceNo);
 								this.records.Add(record);
 								break;
-							case 5:
+							case SerialParam.RECORD_TYPE_ERROR:
+								recordDateTime = new DateTime(rYEAR + 2000, rMONTH, rDAY, rHOUR, rMIN, rSEC);
+								record.setRecordDate(recordDateTime);
+								rPULSE /= 100.0;
+								record.setRecordValue(rPULSE);
+								record.setRecordPatientID(this.mPatientID);
+								record.setRecordDeviceNo(this.mDeviceNo);
+								this.records.Add(record);
+								break;
+							case SerialParam.RECORD_TYPE_ALARM:
 								recordDateTime = new DateTime(rYEAR + 2000, rMONTH, rDAY, rHOUR, rMIN, rSEC);
 								record.setRecordDate(recordDateTime);
 								String alarm = "None";
@@ -361,7 +361,7 @@ namespace Torvono
 								record.setRecordDeviceNo(this.mDeviceNo);
 								this.records.Add(record);
 								break;
-							case 11:
+							case SerialParam.RECORD_TYPE_SUSPEND:
 								recordDateTime = new DateTime(rYEAR + 2000, rMONTH, rDAY, rHOUR, rMIN, rSEC);
 								record.setRecordDate(recordDateTime);
 								String onOff = "On";
@@ -375,7 +375,7 @@ namespace Torvono
 								record.setRecordDeviceNo(this.mDeviceNo);
 								this.records.Add(record);
 								break;
-							case 12:
+							case SerialParam.RECORD_TYPE_BASALHOUR:
 								recordDateTime = new DateTime(rYEAR + 2000, rMONTH, rDAY, rHOUR, rMIN, rSEC);
 								record.setRecordDate(recordDateTime);
 								rPULSE /= 100.0;
@@ -384,7 +384,7 @@ namespace Torvono
 								record.setRecordDeviceNo(this.mDeviceNo);
 								this.records.Add(record);
 								break;
-							case 13:
+							case SerialParam.RECORD_TYPE_TB:
 								recordDateTime = new DateTime(rYEAR + 2000, rMONTH, rDAY, rHOUR, rMIN, rSEC);
 								record.setRecordDate(recordDateTime);
 								record.setRecordCode((char)rDATA);

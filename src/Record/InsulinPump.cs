@@ -176,13 +176,13 @@ namespace Torvono.Record
             {
                 // A failure in subcommands 10, 7, 5 or 4 aborts the status sync; only a failure in
                 // 11 is absorbed, and it marks the pump as not having the new interface.
-                SyncStatus(engine, 10);
-                SyncStatus(engine, 7);
-                SyncStatus(engine, 5);
-                SyncStatus(engine, 4);
+                SyncStatus(engine, SerialParam.CTRL_SUB_STATUS_INIT);
+                SyncStatus(engine, SerialParam.CTRL_SUB_STATUS_EXTBOLUS);
+                SyncStatus(engine, SerialParam.CTRL_SUB_STATUS_TEMPBASAL);
+                SyncStatus(engine, SerialParam.CTRL_SUB_STATUS_CARBO);
                 try
                 {
-                    SyncStatus(engine, 11);
+                    SyncStatus(engine, SerialParam.CTRL_SUB_STATUS_PUMP);
                 }
                 catch (Exception e)
                 {
@@ -200,40 +200,40 @@ namespace Torvono.Record
         public void SyncStatus(SerialEngine engine, byte param)
         {
             engine.ResetBuffer();
-            engine.SetCommand(2);
+            engine.SetCommand(SerialParam.CTRL_CMD_STATUS);
             engine.SetSubCommand(param);
             engine.Query();
             // Each case reads its fields in the order the reply carries them, so fields cannot be
             // reordered or skipped without moving every later read.
             switch (param)
             {
-                case 10:
+                case SerialParam.CTRL_SUB_STATUS_INIT:
                     this.statusSuspend = engine.GetParamByte();
                     // Read only to move the cursor past this byte.
-                    byte statusUnit = engine.GetParamByte();
+                    engine.GetParamByte();
                     this.statusDailyPulse = engine.GetParamLong();
                     this.statusDailyMaxRate = engine.GetParamInt();
                     this.statusRemainPulse = engine.GetParamLong();
                     this.statusBolusBlock = engine.GetParamByte();
                     break;
-                case 7:
+                case SerialParam.CTRL_SUB_STATUS_EXTBOLUS:
                     this.exStatus = engine.GetParamByte();
                     this.exDuration = engine.GetParamByte();
                     this.exRate = engine.GetParamInt();
                     this.exTimer = engine.GetParamLong();
                     this.exPulse = engine.GetParamInt();
                     break;
-                case 5:
+                case SerialParam.CTRL_SUB_STATUS_TEMPBASAL:
                     this.tbStatus = engine.GetParamByte();
                     this.tbRatio = engine.GetParamByte();
                     this.tbDuration = engine.GetParamByte();
                     this.tbTimer = engine.GetParamLong();
                     break;
-                case 4:
+                case SerialParam.CTRL_SUB_STATUS_CARBO:
                     // Glucose unit 0 keeps the correction factor and target as whole numbers; any
                     // other unit carries them in hundredths, so a raw 550 becomes 5.5. The insulin
                     // value is always in hundredths.
-                    if (glucoseUnit.Equals((byte)0))
+                    if (glucoseUnit == 0)
                     {
                         carboCIR = engine.GetParamInt();
                         carboCF  = engine.GetParamInt();
@@ -252,7 +252,7 @@ namespace Torvono.Record
                         carboTarget /= 100M;
                     }
                     break;
-                case 11:
+                case SerialParam.CTRL_SUB_STATUS_PUMP:
                     long nuHistoryRemain = engine.GetParamLong();
                     long nuHistoryCount = engine.GetParamLong();
                     int nuHistoryMax = engine.GetParamInt();
@@ -289,15 +289,15 @@ namespace Torvono.Record
         {
             try
             {
-                SyncDown(engine, 7);
-                SyncDown(engine, 12);
-                SyncDown(engine, 3);
-                SyncDown(engine, 6);
-                SyncDown(engine, 1);
-                SyncDown(engine, 5);
-                SyncDown(engine, 9);
-                SyncDown(engine, 11);
-                SyncDown(engine, 13);
+                SyncDown(engine, SerialParam.SYNC_SUB_SHIPPING);
+                SyncDown(engine, SerialParam.SYNC_SUB_BASAL_INDEX);
+                SyncDown(engine, SerialParam.SYNC_SUB_GENER);
+                SyncDown(engine, SerialParam.SYNC_SUB_BASAL_PROFILE);
+                SyncDown(engine, SerialParam.SYNC_SUB_BOLUS);
+                SyncDown(engine, SerialParam.SYNC_SUB_MAX);
+                SyncDown(engine, SerialParam.SYNC_SUB_GLUCOMODE);
+                SyncDown(engine, SerialParam.SYNC_SUB_OPTION);
+                SyncDown(engine, SerialParam.SYNC_SUB_CIRCF);
             }
             catch (Exception e)
             {
@@ -309,22 +309,22 @@ namespace Torvono.Record
         public void SyncDown(SerialEngine engine, byte param)
         {
             engine.ResetBuffer();
-            engine.SetCommand(50);
+            engine.SetCommand(SerialParam.SYNC_CMD_READ);
             engine.SetSubCommand(param);
             // Subcommand 6 calls Query with an argument of 4, unlike every other subcommand.
-            if (param == 6) engine.Query(4);
+            if (param == SerialParam.SYNC_SUB_BASAL_PROFILE) engine.Query(4);
             else engine.Query();
 
             switch (param)
             {
-                case 1:
+                case SerialParam.SYNC_SUB_BOLUS:
                     for (int i = 0; i < 4; i++)
                     {
                         bolus[i] = engine.GetParamInt();
                         bolus[i] /= 100;
                     }
                     break;
-                case 2:
+                case SerialParam.SYNC_SUB_BASAL:
                     for (int i = 0; i < 24; i++)
                     {
                         // Fills the profile chosen by basalIndex, so subcommand 12 must run first;
@@ -333,11 +333,11 @@ namespace Torvono.Record
                         basal[basalIndex, i] /= 100;
                     }
                     break;
-                case 12:
+                case SerialParam.SYNC_SUB_BASAL_INDEX:
                     this.basalIndex = engine.GetParamByte();
                     break;
-                case 4:
-                    if (glucoseUnit.Equals((byte)0))
+                case SerialParam.SYNC_SUB_CARBO:
+                    if (glucoseUnit == 0)
                     {
                         carboCIR = engine.GetParamInt();
                         carboCF = engine.GetParamInt();
@@ -358,7 +358,7 @@ namespace Torvono.Record
                         carboAIDR = engine.GetParamByte();
                     }
                     break;
-                case 6:
+                case SerialParam.SYNC_SUB_BASAL_PROFILE:
                     for (int i = 0; i < 4; i++)
                     {
                         // Each profile block is 59 bytes, one index byte and 24 two-byte hourly
@@ -373,7 +373,7 @@ namespace Torvono.Record
                         }
                     }
                     break;
-                case 3:
+                case SerialParam.SYNC_SUB_GENER:
                     // Byte values in hundredths: a raw 10 becomes a step of 0.1.
                     this.basalInc = engine.GetParamByte();
                     this.basalInc /= 100;
@@ -384,7 +384,7 @@ namespace Torvono.Record
                     this.bolusBlock = engine.GetParamByte();
                     this.basalUnit = engine.GetParamByte();
                     break;
-                case 5:
+                case SerialParam.SYNC_SUB_MAX:
                     // Limits arrive in hundredths: a raw 8000 becomes 80.
                     this.bolusMax  = engine.GetParamInt();
                     this.bolusMax /= 100;
@@ -393,7 +393,7 @@ namespace Torvono.Record
                     this.dailyMax  = engine.GetParamInt();
                     this.dailyMax /= 100;
                     break;
-                case 7:
+                case SerialParam.SYNC_SUB_SHIPPING:
                     this.shippingSerialNo  = engine.GetParamString(10);
                     // The argument reads run left to right, so the bytes are taken as year, month
                     // and day; an invalid date throws and fails the whole sync.
@@ -403,20 +403,20 @@ namespace Torvono.Record
                     // is read.
                     this.strDeviceNo = this.shippingSerialNo;
                     break;
-                case 9:
+                case SerialParam.SYNC_SUB_GLUCOMODE:
                     this.glucoseUnit  = engine.GetParamByte();
                     this.easyBasalMode = engine.GetParamByte();
                     break;
-                case 11:
+                case SerialParam.SYNC_SUB_OPTION:
                     // Two long values are skipped unread to reach the byte that follows.
                     engine.GetParamLong();
                     engine.GetParamLong();
                     this.confEx = engine.GetParamByte();
                     break;
-                case 13:
+                case SerialParam.SYNC_SUB_CIRCF:
                     // Only the correction factors carry hundredths in the non-zero glucose unit;
                     // the carbohydrate ratios are always whole numbers.
-                    if (glucoseUnit.Equals((byte)0))
+                    if (glucoseUnit == 0)
                     {
                         carboCIRMorning = engine.GetParamInt();
                         carboCFMorning = engine.GetParamInt();
@@ -455,8 +455,8 @@ namespace Torvono.Record
             try
             {
                 engine.ResetBuffer();
-                engine.SetCommand(50);
-                engine.SetSubCommand(7);
+                engine.SetCommand(SerialParam.SYNC_CMD_READ);
+                engine.SetSubCommand(SerialParam.SYNC_SUB_SHIPPING);
                 bResult = engine.QueryEx();
             }
             catch // Communication Error
