@@ -46,10 +46,8 @@ namespace Torvono.Record
 
         public int Add(HistoryRecord record)
         {
-            int result = 0;
             iRecordCount++;
-            result = alBasalList.Add(record);
-            return result;
+            return alBasalList.Add(record);
         }
 
         public void setRecordDate(DateTime dtRecordDate)

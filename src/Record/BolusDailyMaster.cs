@@ -68,12 +68,10 @@ namespace Torvono.Record
 
         public int Add(HistoryRecord record)
         {
-            int result = 0;
             // The counter rises with every call and is kept apart from the list count, so both
             // grow together only as long as records are added through this method.
             iRecordCount++;
-            result = alBolusList.Add(record);
-            return result;
+            return alBolusList.Add(record);
         }
 
         public void setRecordDate(DateTime dtRecordDate){
@@ -97,7 +95,7 @@ namespace Torvono.Record
         /// </summary>
         public double getDailySum()
         {
-            if (dDailySum.Equals(0))
+            if (dDailySum == 0)
             {
                 if (alBolusList.Count > 0)
                 {
@@ -206,11 +204,9 @@ namespace Torvono.Record
         public double getMax(byte param)
         {
             double result = 0;
-            ArrayList alList = new ArrayList();
-            alList = this.alBolusList;
-            foreach (HistoryRecord record in alList)
+            foreach (HistoryRecord record in alBolusList)
             {
-                if (valid(record, param) == true)
+                if (valid(record, param))
                 {
                     if (result < record.getRecordValue())
                     {
@@ -229,12 +225,10 @@ namespace Torvono.Record
         public double getMin(byte param)
         {
             double result = 0;
-            ArrayList alList = new ArrayList();
-            alList = this.alBolusList;
             int cnt = 0;
-            foreach (HistoryRecord record in alList)
+            foreach (HistoryRecord record in alBolusList)
             {
-                if (valid(record, param) == true)
+                if (valid(record, param))
                 {
                     if (cnt == 0)
                     {
@@ -257,11 +251,9 @@ namespace Torvono.Record
         public double getSum(byte param)
         {
             double result = 0;
-            ArrayList alList = new ArrayList();
-            alList = this.alBolusList;
-            foreach (HistoryRecord record in alList)
+            foreach (HistoryRecord record in alBolusList)
             {
-                if (valid(record, param) == true)
+                if (valid(record, param))
                 {
                     result += record.getRecordValue();
                 }
@@ -273,11 +265,9 @@ namespace Torvono.Record
         public int getCount(byte param)
         {
             int result = 0;
-            ArrayList alList = new ArrayList();
-            alList = this.alBolusList;
-            foreach (HistoryRecord record in alList)
+            foreach (HistoryRecord record in alBolusList)
             {
-                if (valid(record, param) == true)
+                if (valid(record, param))
                 {
                     result++;
                 }
@@ -294,7 +284,7 @@ namespace Torvono.Record
             double result = 0;
             foreach (HistoryRecord record in alBolusList)
             {
-                if (valid(record, param) == true)
+                if (valid(record, param))
                 {
                     result += record.getRecordValue();
                 }

@@ -153,17 +153,16 @@ namespace Torvono.Record
 		public DataTable getConfigures(String deviceNo)
 		{
 			String cmdStr ="";
-			SqlCeCommand cmd = null;
 			DataTable tab = new DataTable();
 			SqlCeConnection cnn = new SqlCeConnection(Properties.Settings.Default.torvonoConnectionString);
 			cnn.Open();
 			try 
 			{
 				cmdStr = "SELECT * FROM Configures WHERE deviceNo = @deviceNo";
-				SqlCeCommand cmd1 = new SqlCeCommand(cmdStr, cnn);
-				cmd1.Parameters.AddWithValue("@deviceNo", String.Format("{0}", deviceNo));
+				SqlCeCommand cmd = new SqlCeCommand(cmdStr, cnn);
+				cmd.Parameters.AddWithValue("@deviceNo", String.Format("{0}", deviceNo));
 				SqlCeDataAdapter da = new SqlCeDataAdapter();
-				da.SelectCommand = cmd1;
+				da.SelectCommand = cmd;
 				da.Fill(tab);
 			}
 			catch (Exception ex)
@@ -186,19 +185,19 @@ namespace Torvono.Record
 				string cmdStr="";
 				// The cutoff starts at the current time and only moves earlier. A record dated in
 				// the future never raises it, and an empty list leaves it at now.
-				string tm = System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+				string cutoff = System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
 				SqlCeCommand cmd = null;
 				foreach (HistoryRecord record in records)
 				{
 					
-					string tmp = String.Format("{0:yyyy-MM-dd HH:mm:ss}", record.getRecordDate());
+					string recordDate = String.Format("{0:yyyy-MM-dd HH:mm:ss}", record.getRecordDate());
 					// Ordinal string comparison works as date comparison only because the fixed
 					// "yyyy-MM-dd HH:mm:ss" format is zero-padded, largest unit first. For
 					// example, "2019-03-05 08:00:00" sorts before "2019-11-01 00:00:00". Changing
 					// the format here or in the insert loop breaks the cutoff.
-					if (tmp.CompareTo(tm) < 0)
+					if (recordDate.CompareTo(cutoff) < 0)
 					{
-						tm = tmp; 
+						cutoff = recordDate; 
 					}
 				}
 				SqlCeConnection cnn = new SqlCeConnection(Properties.Settings.Default.torvonoConnectionString);
@@ -218,7 +217,7 @@ namespace Torvono.Record
 					// duplicating it. Rows dated before the cutoff are kept.
 					cmdStr = "DELETE FROM Bolus WHERE onDate >= @onDate and deviceno=@deviceNo";
 					cmd = new SqlCeCommand(cmdStr, cnn, tan);
-					cmd.Parameters.AddWithValue("@onDate", tm);
+					cmd.Parameters.AddWithValue("@onDate", cutoff);
 					cmd.Parameters.AddWithValue("@deviceNo", String.Format("{0}", deviceNoStr));
 					cmd.ExecuteNonQuery();						
 				}
@@ -232,28 +231,27 @@ namespace Torvono.Record
 				{
 					foreach (HistoryRecord record in records)
 					{
-						string dateStr0 = String.Format("{0:yyyy-MM-dd HH:mm:ss}", record.getRecordDate());
+						string onDate = String.Format("{0:yyyy-MM-dd HH:mm:ss}", record.getRecordDate());
 						// onDown records when the import ran. It is re-read for each row, so rows
 						// from one import can differ by a second or more.
-						string onDate = String.Format("{0:yyyy-MM-dd HH:mm:ss}", System.DateTime.Now);
+						string onDown = String.Format("{0:yyyy-MM-dd HH:mm:ss}", System.DateTime.Now);
 						cmdStr = "INSERT INTO Bolus (onDate, type, duration, amount, onDown, patientID, deviceNo )";
 						cmdStr += "VALUES (@onDate,@type, @duration, @amount, @onDown, @patientID, @deviceNo)";
 						cmd = new SqlCeCommand(cmdStr, cnn, tan);
-						cmd.Parameters.AddWithValue("@onDate", dateStr0);
+						cmd.Parameters.AddWithValue("@onDate", onDate);
 						cmd.Parameters.AddWithValue("@type", String.Format("{0}", record.getRecordType()));
 						cmd.Parameters.AddWithValue("@duration", String.Format("{0}", record.getRecordDuraion()));
 						// Amounts are stored times 100. For example, 1.25 units is written as 125;
 						// readers must divide by 100.
 						cmd.Parameters.AddWithValue("@amount", record.getRecordValue() * 100);
-						cmd.Parameters.AddWithValue("@onDown", onDate);
+						cmd.Parameters.AddWithValue("@onDown", onDown);
 						cmd.Parameters.AddWithValue("@patientID", record.getRecordPatientID());
 						cmd.Parameters.AddWithValue("@deviceNo", String.Format("{0}", record.getRecordDeiceNo()));
-						int count = 0;
 						// A failed row is written to the console and rethrown, so the whole
 						// import, the delete included, is rolled back and the caller sees it.
 						try
 						{
-							count = cmd.ExecuteNonQuery();;
+							cmd.ExecuteNonQuery();
 						}
 						catch(Exception ex)
 						{
@@ -289,15 +287,15 @@ namespace Torvono.Record
 			try
 			{
 				string cmdStr="";
-				string tm = System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+				string cutoff = System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
 				SqlCeCommand cmd = null;
 				foreach (HistoryRecord record in records)
 				{
 					
-					string tmp = String.Format("{0:yyyy-MM-dd HH:mm:ss}", record.getRecordDate());
-					if (tmp.CompareTo(tm) < 0)
+					string recordDate = String.Format("{0:yyyy-MM-dd HH:mm:ss}", record.getRecordDate());
+					if (recordDate.CompareTo(cutoff) < 0)
 					{
-						tm = tmp; 
+						cutoff = recordDate; 
 					}
 				}
 				SqlCeConnection cnn = new SqlCeConnection(Properties.Settings.Default.torvonoConnectionString);
@@ -310,7 +308,7 @@ namespace Torvono.Record
 					String deviceNoStr = record1.getRecordDeiceNo();
 					cmdStr = "DELETE FROM Daily WHERE onDate >= @onDate and deviceno=@deviceNo";
 					cmd = new SqlCeCommand(cmdStr, cnn, tan);
-					cmd.Parameters.AddWithValue("@onDate", tm);
+					cmd.Parameters.AddWithValue("@onDate", cutoff);
 					cmd.Parameters.AddWithValue("@deviceNo", String.Format("{0}", deviceNoStr));
 					cmd.ExecuteNonQuery();						
 				}
@@ -324,25 +322,24 @@ namespace Torvono.Record
 				{
 					foreach (HistoryRecord record in records)
 					{
-						string dateStr0 = String.Format("{0:yyyy-MM-dd HH:mm:ss}", record.getRecordDate());
-						string onDate = String.Format("{0:yyyy-MM-dd HH:mm:ss}", System.DateTime.Now);
+						string onDate = String.Format("{0:yyyy-MM-dd HH:mm:ss}", record.getRecordDate());
+						string onDown = String.Format("{0:yyyy-MM-dd HH:mm:ss}", System.DateTime.Now);
 						cmdStr = "INSERT INTO Daily (onDate, basal, bolus, onDown, patientID, deviceNo, total )";
 						cmdStr += "VALUES (@onDate,@basal, @bolus, @onDown, @patientID, @deviceNo, @total)";
 						cmd = new SqlCeCommand(cmdStr, cnn, tan);
-						cmd.Parameters.AddWithValue("@onDate", dateStr0);
+						cmd.Parameters.AddWithValue("@onDate", onDate);
 						// Basal and bolus are stored times 100.
 						cmd.Parameters.AddWithValue("@basal", record.getRecordDailyBasal() * 100);
 						cmd.Parameters.AddWithValue("@bolus", record.getRecordDailyBolus() * 100);
-						cmd.Parameters.AddWithValue("@onDown", onDate);
+						cmd.Parameters.AddWithValue("@onDown", onDown);
 						cmd.Parameters.AddWithValue("@patientID", record.getRecordPatientID());
 						cmd.Parameters.AddWithValue("@deviceNo", String.Format("{0}", record.getRecordDeiceNo()));
 						// The total is computed before scaling. For example, basal 10.5 plus bolus
 						// 8.25 is stored as 1875.
 						cmd.Parameters.AddWithValue("@total", (record.getRecordDailyBasal() + record.getRecordDailyBolus())* 100);
-						int count = 0;
 						try
 						{
-							count = cmd.ExecuteNonQuery();;
+							cmd.ExecuteNonQuery();
 						}
 						catch(Exception ex)
 						{
@@ -375,15 +372,15 @@ namespace Torvono.Record
 			try
 			{
 				string cmdStr="";
-				string tm = System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+				string cutoff = System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
 				SqlCeCommand cmd = null;
 				foreach (HistoryRecord record in records)
 				{
 					
-					string tmp = String.Format("{0:yyyy-MM-dd HH:mm:ss}", record.getRecordDate());
-					if (tmp.CompareTo(tm) < 0)
+					string recordDate = String.Format("{0:yyyy-MM-dd HH:mm:ss}", record.getRecordDate());
+					if (recordDate.CompareTo(cutoff) < 0)
 					{
-						tm = tmp; 
+						cutoff = recordDate; 
 					}
 				}
 				SqlCeConnection cnn = new SqlCeConnection(Properties.Settings.Default.torvonoConnectionString);
@@ -396,7 +393,7 @@ namespace Torvono.Record
 					String deviceNoStr = record1.getRecordDeiceNo();
 					cmdStr = "DELETE FROM BloodGlucoses WHERE onDate >= @onDate and deviceno=@deviceNo";
 					cmd = new SqlCeCommand(cmdStr, cnn, tan);
-					cmd.Parameters.AddWithValue("@onDate", tm);
+					cmd.Parameters.AddWithValue("@onDate", cutoff);
 					cmd.Parameters.AddWithValue("@deviceNo", String.Format("{0}", deviceNoStr));
 					cmd.ExecuteNonQuery();						
 				}
@@ -410,22 +407,21 @@ namespace Torvono.Record
 				{
 					foreach (HistoryRecord record in records)
 					{
-						string dateStr0 = String.Format("{0:yyyy-MM-dd HH:mm:ss}", record.getRecordDate());
-						string onDate = String.Format("{0:yyyy-MM-dd HH:mm:ss}", System.DateTime.Now);
+						string onDate = String.Format("{0:yyyy-MM-dd HH:mm:ss}", record.getRecordDate());
+						string onDown = String.Format("{0:yyyy-MM-dd HH:mm:ss}", System.DateTime.Now);
 						cmdStr = "INSERT INTO BloodGlucoses (onDate, amount, onDown, patientID, deviceNo )";
 						cmdStr += "VALUES (@onDate,@amount, @onDown, @patientID, @deviceNo)";
 						cmd = new SqlCeCommand(cmdStr, cnn, tan);
-						cmd.Parameters.AddWithValue("@onDate", dateStr0);
+						cmd.Parameters.AddWithValue("@onDate", onDate);
 						// Glucose values are stored as read, without the times-100 scaling used
 						// for doses.
 						cmd.Parameters.AddWithValue("@amount", record.getRecordValue());
-						cmd.Parameters.AddWithValue("@onDown", onDate);
+						cmd.Parameters.AddWithValue("@onDown", onDown);
 						cmd.Parameters.AddWithValue("@patientID", record.getRecordPatientID());
 						cmd.Parameters.AddWithValue("@deviceNo", String.Format("{0}", record.getRecordDeiceNo()));
-						int count = 0;
 						try
 						{
-							count = cmd.ExecuteNonQuery();;
+							cmd.ExecuteNonQuery();
 						}
 						catch(Exception ex)
 						{
@@ -458,15 +454,15 @@ namespace Torvono.Record
 			try
 			{
 				string cmdStr="";
-				string tm = System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+				string cutoff = System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
 				SqlCeCommand cmd = null;
 				foreach (HistoryRecord record in records)
 				{
 					
-					string tmp = String.Format("{0:yyyy-MM-dd HH:mm:ss}", record.getRecordDate());
-					if (tmp.CompareTo(tm) < 0)
+					string recordDate = String.Format("{0:yyyy-MM-dd HH:mm:ss}", record.getRecordDate());
+					if (recordDate.CompareTo(cutoff) < 0)
 					{
-						tm = tmp; 
+						cutoff = recordDate; 
 					}
 				}
 				SqlCeConnection cnn = new SqlCeConnection(Properties.Settings.Default.torvonoConnectionString);
@@ -479,7 +475,7 @@ namespace Torvono.Record
 					String deviceNoStr = record1.getRecordDeiceNo();
 					cmdStr = "DELETE FROM Carbohydrates WHERE onDate >= @onDate and deviceno=@deviceNo";
 					cmd = new SqlCeCommand(cmdStr, cnn, tan);
-					cmd.Parameters.AddWithValue("@onDate", tm);
+					cmd.Parameters.AddWithValue("@onDate", cutoff);
 					cmd.Parameters.AddWithValue("@deviceNo", String.Format("{0}", deviceNoStr));
 					cmd.ExecuteNonQuery();						
 				}
@@ -493,21 +489,20 @@ namespace Torvono.Record
 				{
 					foreach (HistoryRecord record in records)
 					{
-						string dateStr0 = String.Format("{0:yyyy-MM-dd HH:mm:ss}", record.getRecordDate());
-						string onDate = String.Format("{0:yyyy-MM-dd HH:mm:ss}", System.DateTime.Now);
+						string onDate = String.Format("{0:yyyy-MM-dd HH:mm:ss}", record.getRecordDate());
+						string onDown = String.Format("{0:yyyy-MM-dd HH:mm:ss}", System.DateTime.Now);
 						cmdStr = "INSERT INTO Carbohydrates (onDate, amount, onDown, patientID, deviceNo )";
 						cmdStr += "VALUES (@onDate,@amount, @onDown, @patientID, @deviceNo)";
 						cmd = new SqlCeCommand(cmdStr, cnn, tan);
-						cmd.Parameters.AddWithValue("@onDate", dateStr0);
+						cmd.Parameters.AddWithValue("@onDate", onDate);
 						// Carbohydrate amounts are stored unscaled.
 						cmd.Parameters.AddWithValue("@amount", record.getRecordValue());
-						cmd.Parameters.AddWithValue("@onDown", onDate);
+						cmd.Parameters.AddWithValue("@onDown", onDown);
 						cmd.Parameters.AddWithValue("@patientID", record.getRecordPatientID());
 						cmd.Parameters.AddWithValue("@deviceNo", String.Format("{0}", record.getRecordDeiceNo()));
-						int count = 0;
 						try
 						{
-							count = cmd.ExecuteNonQuery();;
+							cmd.ExecuteNonQuery();
 						}
 						catch(Exception ex)
 						{
@@ -540,15 +535,15 @@ namespace Torvono.Record
 			try
 			{
 				string cmdStr="";
-				string tm = System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+				string cutoff = System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
 				SqlCeCommand cmd = null;
 				foreach (HistoryRecord record in records)
 				{
 					
-					string tmp = String.Format("{0:yyyy-MM-dd HH:mm:ss}", record.getRecordDate());
-					if (tmp.CompareTo(tm) < 0)
+					string recordDate = String.Format("{0:yyyy-MM-dd HH:mm:ss}", record.getRecordDate());
+					if (recordDate.CompareTo(cutoff) < 0)
 					{
-						tm = tmp; 
+						cutoff = recordDate; 
 					}
 				}
 				SqlCeConnection cnn = new SqlCeConnection(Properties.Settings.Default.torvonoConnectionString);
@@ -561,7 +556,7 @@ namespace Torvono.Record
 					String deviceNoStr = record1.getRecordDeiceNo();
 					cmdStr = "DELETE FROM BasalHour WHERE onDate >= @onDate and deviceno=@deviceNo";
 					cmd = new SqlCeCommand(cmdStr, cnn, tan);
-					cmd.Parameters.AddWithValue("@onDate", tm);
+					cmd.Parameters.AddWithValue("@onDate", cutoff);
 					cmd.Parameters.AddWithValue("@deviceNo", String.Format("{0}", deviceNoStr));
 					cmd.ExecuteNonQuery();						
 				}
@@ -575,21 +570,20 @@ namespace Torvono.Record
 				{
 					foreach (HistoryRecord record in records)
 					{
-						string dateStr0 = String.Format("{0:yyyy-MM-dd HH:mm:ss}", record.getRecordDate());
-						string onDate = String.Format("{0:yyyy-MM-dd HH:mm:ss}", System.DateTime.Now);
+						string onDate = String.Format("{0:yyyy-MM-dd HH:mm:ss}", record.getRecordDate());
+						string onDown = String.Format("{0:yyyy-MM-dd HH:mm:ss}", System.DateTime.Now);
 						cmdStr = "INSERT INTO BasalHour (onDate, amount, onDown, patientID, deviceNo )";
 						cmdStr += "VALUES (@onDate,@amount, @onDown, @patientID, @deviceNo)";
 						cmd = new SqlCeCommand(cmdStr, cnn, tan);
-						cmd.Parameters.AddWithValue("@onDate", dateStr0);
+						cmd.Parameters.AddWithValue("@onDate", onDate);
 						// Hourly rates are stored times 100, so 0.85 becomes 85.
 						cmd.Parameters.AddWithValue("@amount", record.getRecordValue() * 100);
-						cmd.Parameters.AddWithValue("@onDown", onDate);
+						cmd.Parameters.AddWithValue("@onDown", onDown);
 						cmd.Parameters.AddWithValue("@patientID", record.getRecordPatientID());
 						cmd.Parameters.AddWithValue("@deviceNo", String.Format("{0}", record.getRecordDeiceNo()));
-						int count = 0;
 						try
 						{
-							count = cmd.ExecuteNonQuery();;
+							cmd.ExecuteNonQuery();
 						}
 						catch(Exception ex)
 						{
@@ -623,15 +617,15 @@ namespace Torvono.Record
 			try
 			{
 				string cmdStr="";
-				string tm = System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+				string cutoff = System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
 				SqlCeCommand cmd = null;
 				foreach (HistoryRecord record in records)
 				{
 					
-					string tmp = String.Format("{0:yyyy-MM-dd HH:mm:ss}", record.getRecordDate());
-					if (tmp.CompareTo(tm) < 0)
+					string recordDate = String.Format("{0:yyyy-MM-dd HH:mm:ss}", record.getRecordDate());
+					if (recordDate.CompareTo(cutoff) < 0)
 					{
-						tm = tmp; 
+						cutoff = recordDate; 
 					}
 				}
 				SqlCeConnection cnn = new SqlCeConnection(Properties.Settings.Default.torvonoConnectionString);
@@ -644,7 +638,7 @@ namespace Torvono.Record
 					String deviceNoStr = record1.getRecordDeiceNo();
 					cmdStr = "DELETE FROM Suspends WHERE onDate >= @onDate and deviceno=@deviceNo";
 					cmd = new SqlCeCommand(cmdStr, cnn, tan);
-					cmd.Parameters.AddWithValue("@onDate", tm);
+					cmd.Parameters.AddWithValue("@onDate", cutoff);
 					cmd.Parameters.AddWithValue("@deviceNo", String.Format("{0}", deviceNoStr));
 					cmd.ExecuteNonQuery();						
 				}
@@ -658,20 +652,19 @@ namespace Torvono.Record
 				{
 					foreach (HistoryRecord record in records)
 					{
-						string dateStr0 = String.Format("{0:yyyy-MM-dd HH:mm:ss}", record.getRecordDate());
-						string onDate = String.Format("{0:yyyy-MM-dd HH:mm:ss}", System.DateTime.Now);
+						string onDate = String.Format("{0:yyyy-MM-dd HH:mm:ss}", record.getRecordDate());
+						string onDown = String.Format("{0:yyyy-MM-dd HH:mm:ss}", System.DateTime.Now);
 						cmdStr = "INSERT INTO Suspends (onDate, code, onDown, patientID, deviceNo )";
 						cmdStr += "VALUES (@onDate,@code, @onDown, @patientID, @deviceNo)";
 						cmd = new SqlCeCommand(cmdStr, cnn, tan);
-						cmd.Parameters.AddWithValue("@onDate", dateStr0);
+						cmd.Parameters.AddWithValue("@onDate", onDate);
 						cmd.Parameters.AddWithValue("@code", String.Format("{0}", record.getStrRecordValue()));
-						cmd.Parameters.AddWithValue("@onDown", onDate);
+						cmd.Parameters.AddWithValue("@onDown", onDown);
 						cmd.Parameters.AddWithValue("@patientID", record.getRecordPatientID());
 						cmd.Parameters.AddWithValue("@deviceNo", String.Format("{0}", record.getRecordDeiceNo()));
-						int count = 0;
 						try
 						{
-							count = cmd.ExecuteNonQuery();;
+							cmd.ExecuteNonQuery();
 						}
 						catch(Exception ex)
 						{
@@ -704,15 +697,15 @@ namespace Torvono.Record
 			try
 			{
 				string cmdStr="";
-				string tm = System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+				string cutoff = System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
 				SqlCeCommand cmd = null;
 				foreach (HistoryRecord record in records)
 				{
 					
-					string tmp = String.Format("{0:yyyy-MM-dd HH:mm:ss}", record.getRecordDate());
-					if (tmp.CompareTo(tm) < 0)
+					string recordDate = String.Format("{0:yyyy-MM-dd HH:mm:ss}", record.getRecordDate());
+					if (recordDate.CompareTo(cutoff) < 0)
 					{
-						tm = tmp; 
+						cutoff = recordDate; 
 					}
 				}
 				SqlCeConnection cnn = new SqlCeConnection(Properties.Settings.Default.torvonoConnectionString);
@@ -725,7 +718,7 @@ namespace Torvono.Record
 					String deviceNoStr = record1.getRecordDeiceNo();
 					cmdStr = "DELETE FROM TempBasal WHERE onDate >= @onDate and deviceno=@deviceNo";
 					cmd = new SqlCeCommand(cmdStr, cnn, tan);
-					cmd.Parameters.AddWithValue("@onDate", tm);
+					cmd.Parameters.AddWithValue("@onDate", cutoff);
 					cmd.Parameters.AddWithValue("@deviceNo", String.Format("{0}", deviceNoStr));
 					cmd.ExecuteNonQuery();						
 				}
@@ -739,22 +732,21 @@ namespace Torvono.Record
 				{
 					foreach (HistoryRecord record in records)
 					{
-						string dateStr0 = String.Format("{0:yyyy-MM-dd HH:mm:ss}", record.getRecordDate());
-						string onDate = String.Format("{0:yyyy-MM-dd HH:mm:ss}", System.DateTime.Now);
+						string onDate = String.Format("{0:yyyy-MM-dd HH:mm:ss}", record.getRecordDate());
+						string onDown = String.Format("{0:yyyy-MM-dd HH:mm:ss}", System.DateTime.Now);
 						cmdStr = "INSERT INTO TempBasal (onDate, amount, onDown, patientID, deviceNo, code )";
 						cmdStr += "VALUES (@onDate,@amount, @onDown, @patientID, @deviceNo,@code)";
 						cmd = new SqlCeCommand(cmdStr, cnn, tan);
-						cmd.Parameters.AddWithValue("@onDate", dateStr0);
+						cmd.Parameters.AddWithValue("@onDate", onDate);
 						// The temporary rate is stored times 100, and its code is stored as text.
 						cmd.Parameters.AddWithValue("@amount", record.getRecordValue() * 100);
-						cmd.Parameters.AddWithValue("@onDown", onDate);
+						cmd.Parameters.AddWithValue("@onDown", onDown);
 						cmd.Parameters.AddWithValue("@patientID", record.getRecordPatientID());
 						cmd.Parameters.AddWithValue("@deviceNo", String.Format("{0}", record.getRecordDeiceNo()));
 						cmd.Parameters.AddWithValue("@code", String.Format("{0}", record.getRecordCode()));
-						int count = 0;
 						try
 						{
-							count = cmd.ExecuteNonQuery();;
+							cmd.ExecuteNonQuery();
 						}
 						catch(Exception ex)
 						{
@@ -787,15 +779,15 @@ namespace Torvono.Record
 			try
 			{
 				string cmdStr="";
-				string tm = System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+				string cutoff = System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
 				SqlCeCommand cmd = null;
 				foreach (HistoryRecord record in records)
 				{
 					
-					string tmp = String.Format("{0:yyyy-MM-dd HH:mm:ss}", record.getRecordDate());
-					if (tmp.CompareTo(tm) < 0)
+					string recordDate = String.Format("{0:yyyy-MM-dd HH:mm:ss}", record.getRecordDate());
+					if (recordDate.CompareTo(cutoff) < 0)
 					{
-						tm = tmp; 
+						cutoff = recordDate; 
 					}
 				}
 				SqlCeConnection cnn = new SqlCeConnection(Properties.Settings.Default.torvonoConnectionString);
@@ -808,7 +800,7 @@ namespace Torvono.Record
 					String deviceNoStr = record1.getRecordDeiceNo();
 					cmdStr = "DELETE FROM Alarms WHERE onDate >= @onDate and deviceno=@deviceNo";
 					cmd = new SqlCeCommand(cmdStr, cnn, tan);
-					cmd.Parameters.AddWithValue("@onDate", tm);
+					cmd.Parameters.AddWithValue("@onDate", cutoff);
 					cmd.Parameters.AddWithValue("@deviceNo", String.Format("{0}", deviceNoStr));
 					cmd.ExecuteNonQuery();						
 				}
@@ -822,22 +814,21 @@ namespace Torvono.Record
 				{
 					foreach (HistoryRecord record in records)
 					{
-						string dateStr0 = String.Format("{0:yyyy-MM-dd HH:mm:ss}", record.getRecordDate());
-						string onDate = String.Format("{0:yyyy-MM-dd HH:mm:ss}", System.DateTime.Now);
+						string onDate = String.Format("{0:yyyy-MM-dd HH:mm:ss}", record.getRecordDate());
+						string onDown = String.Format("{0:yyyy-MM-dd HH:mm:ss}", System.DateTime.Now);
 						cmdStr = "INSERT INTO Alarms (onDate, alarm, onDown, patientID, deviceNo, amount )";
 						cmdStr += "VALUES (@onDate,@alarm, @onDown, @patientID, @deviceNo, @amount)";
 						cmd = new SqlCeCommand(cmdStr, cnn, tan);
-						cmd.Parameters.AddWithValue("@onDate", dateStr0);
+						cmd.Parameters.AddWithValue("@onDate", onDate);
 						cmd.Parameters.AddWithValue("@alarm", String.Format("{0}", record.getRecordAlarm()));
-						cmd.Parameters.AddWithValue("@onDown", onDate);
+						cmd.Parameters.AddWithValue("@onDown", onDown);
 						cmd.Parameters.AddWithValue("@patientID", record.getRecordPatientID());
 						cmd.Parameters.AddWithValue("@deviceNo", String.Format("{0}", record.getRecordDeiceNo()));
 						// Alarm amounts are stored unscaled, unlike dose amounts.
 						cmd.Parameters.AddWithValue("@amount", record.getRecordValue());
-						int count = 0;
 						try
 						{
-							count = cmd.ExecuteNonQuery();;
+							cmd.ExecuteNonQuery();
 						}
 						catch(Exception ex)
 						{

@@ -108,17 +108,13 @@ namespace Torvono.Record
         /// <param name="record">記錄檔物件</param>
         public int Add(HistoryRecord record)
         {
-            int iAdd = 0;
-
             // iRecordCount is kept alongside aDataList, so records must only be added through this
             // method or the two counts drift apart.
             iRecordCount++;
 
             // ArrayList.Add returns the zero-based index of the new item, so the first record
             // returns 0.
-            iAdd = aDataList.Add(record);
-
-            return iAdd;
+            return aDataList.Add(record);
         }
 
 
@@ -230,7 +226,7 @@ namespace Torvono.Record
         /// </summary>
         public double getGlucoseClose()
         {
-            double dResultOpen = 0;
+            double dResultClose = 0;
             DateTime dtLastTime = DateTime.MinValue;
 
             if (aDataList.Count > 0)
@@ -242,12 +238,12 @@ namespace Torvono.Record
                     if (dtLastTime < record.getRecordDate())
                     {
                         dtLastTime = record.getRecordDate();
-                        dResultOpen = record.getRecordValue();
+                        dResultClose = record.getRecordValue();
                     }
                 }
             }
 
-            return dResultOpen;
+            return dResultClose;
         }
 
         /// <summary>
@@ -285,7 +281,7 @@ namespace Torvono.Record
                 {
                     // The first reading seeds the minimum. Seeding with 0 would make every day's
                     // minimum 0.
-                    if (iSelectDataCount.Equals(0))
+                    if (iSelectDataCount == 0)
                     {
                         dResultLow = record.getRecordValue();
                     }
