@@ -184,8 +184,6 @@ namespace Torvono
                 // The end is pinned to 23:59:59 so every reading on the last picked day falls
                 // inside both the query and the X axis.
                 DateTime toDay = new DateTime(dtTo.Year, dtTo.Month, dtTo.Day, 23, 59, 59);
-                TimeSpan ts = toDay.Subtract(fromDay);
-                int days = ts.Days + 1;
 
                 // The table adapters clear the table before filling it, so each call replaces the
                 // rows of the previous range.
@@ -201,8 +199,6 @@ namespace Torvono
                 chartCombination.AxisX.Max = toDay.ToOADate();
                 chartCombination.AxisX.Min = fromDay.ToOADate();
                 
-                ArrayList insulinList = new ArrayList();
-
                 for (int i = 0; i < this.torvonoDataSet.BloodGlucoses.Count; i++)
                 {
                     HistoryRecord bgRecord = new HistoryRecord();
@@ -218,96 +214,91 @@ namespace Torvono
                         bgRecord.setRecordValue(rs);
                     }
 
-                    insulinList.Add(bgRecord);
                     alGlucoseList.Add(bgRecord);
                 }
 
-                int tempI = 0;
-                foreach (HistoryRecord hisRcd in insulinList)
+                int index = 0;
+                foreach (HistoryRecord hisRcd in alGlucoseList)
                 {
                     // X values are OLE Automation dates so they match the AxisX Min and Max set
                     // above, which use the same scale.
-                    chartCombination.Data.X[0, tempI] = hisRcd.getRecordDate().ToOADate();
-                    chartCombination.Data.Y[0, tempI] = hisRcd.getRecordValue();
-                    tempI++;
+                    chartCombination.Data.X[0, index] = hisRcd.getRecordDate().ToOADate();
+                    chartCombination.Data.Y[0, index] = hisRcd.getRecordValue();
+                    index++;
                 }
 
                 bolusTableAdapter.FillByPatientID(this.torvonoDataSet.Bolus, mPatientID, fromDay, toDay);
 
                 for (int i = 0; i < this.torvonoDataSet.Bolus.Count; i++)
                 {
-                    HistoryRecord bgRecord = new HistoryRecord();
-                    bgRecord.setRecordDate(this.torvonoDataSet.Bolus[i].onDate);
-                    bgRecord.setRecordValue(this.torvonoDataSet.Bolus[i].amount);
+                    HistoryRecord bolusRecord = new HistoryRecord();
+                    bolusRecord.setRecordDate(this.torvonoDataSet.Bolus[i].onDate);
+                    bolusRecord.setRecordValue(this.torvonoDataSet.Bolus[i].amount);
 
-                    String temp = this.torvonoDataSet.Bolus[i].type;
+                    String type = this.torvonoDataSet.Bolus[i].type;
 
                     // Only the types S, E, DS and DE are charted; a bolus row with any other type
                     // string is dropped without notice.
-                    if (temp == "S") alBolusStepList.Add(bgRecord); 
-                    else if (temp == "E") alBolusExtList.Add(bgRecord);
-                    else if (temp == "DS") alBolusDualStepList.Add(bgRecord);
-                    else if (temp == "DE") alBolusDualExtList.Add(bgRecord);
+                    if (type == "S") alBolusStepList.Add(bolusRecord); 
+                    else if (type == "E") alBolusExtList.Add(bolusRecord);
+                    else if (type == "DS") alBolusDualStepList.Add(bolusRecord);
+                    else if (type == "DE") alBolusDualExtList.Add(bolusRecord);
                 }
 
-                tempI = 0;
+                index = 0;
                 foreach (HistoryRecord hisRcd in alBolusStepList)
                 {
-                    chartCombination.Data.X[1, tempI] = hisRcd.getRecordDate().ToOADate();
-                    chartCombination.Data.Y[1, tempI] = hisRcd.getRecordValue();
-                    tempI++;
+                    chartCombination.Data.X[1, index] = hisRcd.getRecordDate().ToOADate();
+                    chartCombination.Data.Y[1, index] = hisRcd.getRecordValue();
+                    index++;
                 }
 
-                tempI = 0;
+                index = 0;
                 foreach (HistoryRecord hisRcd in alBolusExtList)
                 {
-                    chartCombination.Data.X[2, tempI] = hisRcd.getRecordDate().ToOADate();
-                    chartCombination.Data.Y[2, tempI] = hisRcd.getRecordValue();
-                    tempI++;
+                    chartCombination.Data.X[2, index] = hisRcd.getRecordDate().ToOADate();
+                    chartCombination.Data.Y[2, index] = hisRcd.getRecordValue();
+                    index++;
                 }
 
-                tempI = 0;
+                index = 0;
                 foreach (HistoryRecord hisRcd in alBolusDualStepList)
                 {
-                    chartCombination.Data.X[3, tempI] = hisRcd.getRecordDate().ToOADate();
-                    chartCombination.Data.Y[3, tempI] = hisRcd.getRecordValue();
-                    tempI++;
+                    chartCombination.Data.X[3, index] = hisRcd.getRecordDate().ToOADate();
+                    chartCombination.Data.Y[3, index] = hisRcd.getRecordValue();
+                    index++;
                 }
 
-                tempI = 0;
+                index = 0;
                 foreach (HistoryRecord hisRcd in alBolusDualExtList)
                 {
-                    chartCombination.Data.X[4, tempI] = hisRcd.getRecordDate().ToOADate();
-                    chartCombination.Data.Y[4, tempI] = hisRcd.getRecordValue();
-                    tempI++;
+                    chartCombination.Data.X[4, index] = hisRcd.getRecordDate().ToOADate();
+                    chartCombination.Data.Y[4, index] = hisRcd.getRecordValue();
+                    index++;
                 }
 
                 carbohydratesTableAdapter.FillByPatientID(this.torvonoDataSet.Carbohydrates, mPatientID, fromDay, toDay);
 
                 for (int i = 0; i < this.torvonoDataSet.Carbohydrates.Count; i++)
                 {
-                    HistoryRecord bgRecord = new HistoryRecord();
-                    bgRecord.setRecordDate(this.torvonoDataSet.Carbohydrates[i].onDate);
-                    bgRecord.setRecordValue(this.torvonoDataSet.Carbohydrates[i].amount);
+                    HistoryRecord carbRecord = new HistoryRecord();
+                    carbRecord.setRecordDate(this.torvonoDataSet.Carbohydrates[i].onDate);
+                    carbRecord.setRecordValue(this.torvonoDataSet.Carbohydrates[i].amount);
 
-                    alCarboList.Add(bgRecord);
+                    alCarboList.Add(carbRecord);
                 }
 
-                tempI = 0;
+                index = 0;
                 foreach (HistoryRecord hisRcd in alCarboList)
                 {
-                    chartCombination.Data.X[5, tempI] = hisRcd.getRecordDate().ToOADate();
-                    chartCombination.Data.Y[5, tempI] = hisRcd.getRecordValue();
-                    tempI++;
+                    chartCombination.Data.X[5, index] = hisRcd.getRecordDate().ToOADate();
+                    chartCombination.Data.Y[5, index] = hisRcd.getRecordValue();
+                    index++;
                 }
             }
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
-            }
-            finally
-            {
-
             }
         }
 

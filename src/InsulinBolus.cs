@@ -118,9 +118,6 @@ namespace Torvono
                 // the 9th 23:59:59, whatever time of day the pickers hold.
                 DateTime selectedDateTimeTo = new DateTime(selectedDateTo.Year, selectedDateTo.Month, selectedDateTo.Day, 23, 59, 59);
 
-                TimeSpan span = selectedDateTimeTo.Subtract(selectedDateTimeFrom);
-                int intspan = span.Days + 1;
-
                 // The adapter clears the Bolus table before filling, so rows from the previous
                 // range never mix into this one.
                 bolusTableAdapter.FillByPatientID(torvonoDataSet.Bolus, mPatientID, selectedDateTimeFrom, selectedDateTimeTo);
@@ -143,7 +140,7 @@ namespace Torvono
                     {
                         HistoryRecord hr = new HistoryRecord();
                         hr.setRecordDate(torvonoDataSet.Bolus[i].onDate);
-                        hr.setRecordValue((double)torvonoDataSet.Bolus[i].amount);
+                        hr.setRecordValue(torvonoDataSet.Bolus[i].amount);
                         type = torvonoDataSet.Bolus[i].type;
                         // Type codes are matched exactly and case-sensitively. A row with any
                         // other code is not plotted.
@@ -196,9 +193,6 @@ namespace Torvono
                 // Any failure in the query or the plotting is only shown to the user. The chart is
                 // left as far as it got.
                 MessageBox.Show(ie.Message);
-            }
-            finally
-            {
             }
         }
 

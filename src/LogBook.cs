@@ -455,11 +455,11 @@ namespace Torvono
         /// Returns 0 when the period has no records, which avoids dividing by zero. Example: a sum
         /// of 300 over 4 records gives 75.
         /// </summary>
-        public double getAvg(byte wparam,byte param)
+        public double getAvg(byte kind,byte param)
         {
             //param   0=dawn , 1=morning, 2=afternoon, 3=evening, 4=night
-            int count = getCount(wparam, param);
-            double sum = getSum(wparam, param);
+            int count = getCount(kind, param);
+            double sum = getSum(kind, param);
             if (count == 0)
             {
                 return 0;
@@ -473,16 +473,16 @@ namespace Torvono
         /// The running maximum starts at 0, so an empty period returns 0. A value only replaces it
         /// when it is larger.
         /// </summary>
-        public double getMax(byte wparam,byte param)
+        public double getMax(byte kind,byte param)
         {
             double ret = 0;
-            // Any wparam other than 0 or 1 reads the bolus list.
-            ArrayList list = new ArrayList();
-            if (wparam == 0)
+            // Any kind other than 0 or 1 reads the bolus list.
+            ArrayList list;
+            if (kind == 0)
             {
                 list = alGlucoseList;
             }
-            else if (wparam == 1)
+            else if (kind == 1)
             {
                 list = alCarboList;
             }
@@ -507,16 +507,16 @@ namespace Torvono
         /// The first matching record seeds the minimum, so the starting 0 never wins against real
         /// values. An empty period returns 0.
         /// </summary>
-        public double getMin(byte wparam,byte param)
+        public double getMin(byte kind,byte param)
         {
             //param   0=dawn , 1=morning, 2=afternoon, 3=evening, 4=night
             double ret = 0;
-            ArrayList list = new ArrayList();
-            if (wparam == 0)
+            ArrayList list;
+            if (kind == 0)
             {
                 list = alGlucoseList;
             }
-            else if (wparam == 1)
+            else if (kind == 1)
             {
                 list = alCarboList;
             }
@@ -550,17 +550,17 @@ namespace Torvono
         /// Adds the already converted values, so glucose sums are in the unit chosen in the
         /// settings.
         /// </summary>
-        public double getSum(byte wparam,byte param)
+        public double getSum(byte kind,byte param)
         {
             //param   0=dawn , 1=morning, 2=afternoon, 3=evening, 4=night
             double ret = 0;
-            ArrayList list = new ArrayList();
+            ArrayList list;
 
-            if (wparam == 0)
+            if (kind == 0)
             {
                 list = alGlucoseList;
             }
-            else if (wparam == 1)
+            else if (kind == 1)
             {
                 list = alCarboList;
             }
@@ -580,17 +580,17 @@ namespace Torvono
         /// <summary>
         /// The count uses the same period rule as getSum, so getAvg divides matching totals.
         /// </summary>
-        public int getCount(byte wparam,byte param)
+        public int getCount(byte kind,byte param)
         {
             //param   0=dawn , 1=morning, 2=afternoon, 3=evening, 4=night
             int ret = 0;
-            ArrayList list = new ArrayList();
+            ArrayList list;
 
-            if (wparam == 0)
+            if (kind == 0)
             {
                 list = alGlucoseList;
             }
-            else if (wparam == 1)
+            else if (kind == 1)
             {
                 list = alCarboList;
             }

@@ -68,9 +68,7 @@ namespace Torvono
         {
             // The port is opened only if it is not already open, so a port shared with the caller
             // is reused.
-            bool connect = engine.isOpen();
-
-            if (!connect)
+            if (!engine.isOpen())
                 engine.Open();
 
             try
@@ -291,7 +289,7 @@ namespace Torvono
                     // The error is shown, and the read loop keeps running until the timeout.
                     try
                     {
-                        byte check;
+                        byte mask;
 
                         switch (kind)
                         {
@@ -300,12 +298,12 @@ namespace Torvono
                                 // outside its range throws ArgumentOutOfRangeException. Seconds
                                 // are fixed at zero here because the seconds byte holds the
                                 // duration's minutes.
-                                d = new DateTime((int)(year + 2000), (int)month, (int)day, (int)hour, (int)minute, 0);
+                                d = new DateTime(year + 2000, month, day, hour, minute, 0);
                                 record.setRecordDate(d);
-                                check = 0xF0;
+                                mask = 0xF0;
                                 // The high nibble of type picks the record type. For example, type
                                 // 0x82 gives "S".
-                                switch (type & check)
+                                switch (type & mask)
                                 {
                                     case 0x80:
                                         record.setRecordType("S");
@@ -326,11 +324,11 @@ namespace Torvono
                                 // The low nibble of type is the hours of the duration, and the
                                 // seconds byte is its minutes. For example, type 0x82 with second
                                 // 30 gives "02:30".
-                                check = 0x0F;
-                                int getHour = (type & check);
-                                int getMin = (second);
-                                string getDuration = string.Format("{0:00}:{1:00}", getHour, getMin);
-                                record.setRecordDuraion(getDuration);
+                                mask = 0x0F;
+                                int hours = type & mask;
+                                int minutes = second;
+                                string duration = string.Format("{0:00}:{1:00}", hours, minutes);
+                                record.setRecordDuraion(duration);
                                 // The pump sends hundredths. For example, a raw value of 1250 is
                                 // stored as 12.5.
                                 value /= 100.0;
@@ -343,17 +341,17 @@ namespace Torvono
                             case SerialParam.RECORD_TYPE_DAILY:
                                 // A daily record keeps only the date, because the time bytes carry
                                 // the totals instead.
-                                d = new DateTime((int)(year + 2000), (int)month, (int)day, 0, 0, 0);
+                                d = new DateTime(year + 2000, month, day, 0, 0, 0);
                                 record.setRecordDate(d);
                                 // Two bytes form a big-endian 16-bit count of hundredths. For
                                 // example, hour 0x01 and minute 0x2C give 300, which is stored as
                                 // 3.00.
-                                value = (double)(hour * 256 + minute);
+                                value = hour * 256 + minute;
                                 value /= 100.0;
                                 record.setRecordDailyBasal(value);
                                 // The bolus total is built the same way from the second and type
                                 // bytes. For example, 0x00 and 0x64 give 100, which is 1.00.
-                                value = (double)(second * 256 + type);
+                                value = second * 256 + type;
                                 value /= 100.0;
                                 record.setRecordDailyBolus(value);
                                 record.setRecordPatientID(mPatientID);
@@ -363,7 +361,7 @@ namespace Torvono
 
 
                             case SerialParam.RECORD_TYPE_GLUCOSE:
-                                d = new DateTime((int)(year + 2000), (int)month, (int)day, (int)hour, (int)minute, (int)second);
+                                d = new DateTime(year + 2000, month, day, hour, minute, second);
                                 record.setRecordDate(d);
                                 // Unlike the other kinds, this value is stored as received,
                                 // without dividing by 100. The same holds for the next kind.
@@ -374,7 +372,7 @@ namespace Torvono
                                 break;
 
                             case SerialParam.RECORD_TYPE_CARBO:
-                                d = new DateTime((int)(year + 2000), (int)month, (int)day, (int)hour, (int)minute, (int)second);
+                                d = new DateTime(year + 2000, month, day, hour, minute, second);
                                 record.setRecordDate(d);
                                 record.setRecordValue(value);
                                 record.setRecordPatientID(mPatientID);
@@ -383,7 +381,7 @@ namespace Torvono
                                 break;
 
                             case SerialParam.RECORD_TYPE_PRIME:
-                                d = new DateTime((int)(year + (int)2000), (int)month, (int)day, (int)hour, (int)minute, (int)second);
+                                d = new DateTime(year + 2000, month, day, hour, minute, second);
                                 record.setRecordDate(d);
                                 value /= 100.0;
                                 record.setRecordValue(value);
@@ -393,7 +391,7 @@ namespace Torvono
                                 break;
 
                             case SerialParam.RECORD_TYPE_ERROR:
-                                d = new DateTime((int)(year + 2000), (int)month, (int)day, (int)hour, (int)minute, (int)second);
+                                d = new DateTime(year + 2000, month, day, hour, minute, second);
                                 record.setRecordDate(d);
                                 value /= 100.0;
                                 record.setRecordValue(value);
@@ -403,7 +401,7 @@ namespace Torvono
                                 break;
 
                             case SerialParam.RECORD_TYPE_ALARM:
-                                d = new DateTime((int)(year + 2000), (int)month, (int)day, (int)hour, (int)minute, (int)second);
+                                d = new DateTime(year + 2000, month, day, hour, minute, second);
                                 record.setRecordDate(d);
                                 string alarms = "None";
                                 // Any type code not listed here is stored as "None".
@@ -424,12 +422,11 @@ namespace Torvono
                                 break;
 
                             case SerialParam.RECORD_TYPE_SUSPEND:
-                                d = new DateTime((int)(year + 2000), (int)month, (int)day, (int)hour, (int)minute, (int)second);
+                                d = new DateTime(year + 2000, month, day, hour, minute, second);
                                 record.setRecordDate(d);
                                 // Only type 0x46 gives "Off". Every other code gives "On". The
                                 // result is stored as text, not as the numeric value.
                                 string sus = "On";
-                                value = 0;
                                 if (type == 0x46)
                                     sus = "Off";
                                 record.setStrRecordValue(sus);
@@ -439,7 +436,7 @@ namespace Torvono
                                 break;
 
                             case SerialParam.RECORD_TYPE_BASALHOUR:
-                                d = new DateTime((int)(year + 2000), (int)month, (int)day, (int)hour, (int)minute, (int)second);
+                                d = new DateTime(year + 2000, month, day, hour, minute, second);
                                 record.setRecordDate(d);
                                 value /= 100.0;
                                 record.setRecordValue(value);
@@ -449,7 +446,7 @@ namespace Torvono
                                 break;
 
                             case SerialParam.RECORD_TYPE_TB:
-                                d = new DateTime((int)(year + 2000), (int)month, (int)day, (int)hour, (int)minute, (int)second);
+                                d = new DateTime(year + 2000, month, day, hour, minute, second);
                                 record.setRecordDate(d);
                                 // The raw type byte is kept as a character code.
                                 record.setRecordCode((char)type);
@@ -478,7 +475,7 @@ namespace Torvono
         /// <summary>
         /// Showing the form on load lets it paint before a download is started.
         /// </summary>
-        private void SyncPump_Load(object sender, EventArgs e)
+        private void SyncHistory_Load(object sender, EventArgs e)
         {
             this.Show();
         }

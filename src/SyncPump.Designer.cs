@@ -240,7 +240,7 @@ namespace Torvono
 			this.Name = "SyncPump";
 			this.ShowInTaskbar = false;
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-			this.Shown += new System.EventHandler(this.SyncPump_Load);
+			this.Shown += new System.EventHandler(this.SyncPump_Shown);
 			this.toolStrip1.ResumeLayout(false);
 			this.toolStrip1.PerformLayout();
 			this.statusStrip1.ResumeLayout(false);

@@ -231,15 +231,15 @@ namespace Torvono
 					// The nine GetParamByte/GetParamInt calls must stay in this order, since each
 					// consumes the next field of the frame: type, year, month, day, hour, minute,
 					// second, data, then a pulse integer.
-					byte rTYPE = (byte)this.engine.GetParamByte();
-					byte rYEAR = (byte)this.engine.GetParamByte();
-					byte rMONTH = (byte)this.engine.GetParamByte();
-					byte rDAY = (byte)this.engine.GetParamByte();
-					byte rHOUR = (byte)this.engine.GetParamByte();
-					byte rMIN = (byte)this.engine.GetParamByte();
-					byte rSEC = (byte)this.engine.GetParamByte();
-					byte rDATA = (byte)this.engine.GetParamByte();
-					double rPULSE = (double)this.engine.GetParamInt();
+					byte rTYPE = this.engine.GetParamByte();
+					byte rYEAR = this.engine.GetParamByte();
+					byte rMONTH = this.engine.GetParamByte();
+					byte rDAY = this.engine.GetParamByte();
+					byte rHOUR = this.engine.GetParamByte();
+					byte rMIN = this.engine.GetParamByte();
+					byte rSEC = this.engine.GetParamByte();
+					byte rDATA = this.engine.GetParamByte();
+					double rPULSE = this.engine.GetParamInt();
 
 					DateTime recordDateTime = new DateTime();
 
@@ -254,10 +254,9 @@ namespace Torvono
 								record.setRecordDate(recordDateTime);
 								byte mask = 0xF0;
 								// The high nibble of rDATA selects the record type and the low
-								// nibble holds the first duration number. For example, rDATA 0xA5
+								// nibble holds the duration's hours. For example, rDATA 0xA5
 								// gives "DS" and 5.
-								byte d = (byte)(rDATA & mask);
-								switch (d)
+								switch (rDATA & mask)
 								{
 									case 0x080:
 										record.setRecordType("S");
@@ -276,11 +275,11 @@ namespace Torvono
 										break;
 								}
 								mask = 0x0F;
-								int mm = ((int)(rDATA & mask));
-								int hh = ((int)rSEC);
-								// The result is "mm:hh" built from the low nibble and rSEC, each
-								// padded to two digits. For example, 5 and 30 give "05:30".
-								String duration = String.Format("{0:00}:{1:00}", mm, hh);
+								int hours = rDATA & mask;
+								int minutes = rSEC;
+								// The result is "hours:minutes" built from the low nibble and rSEC,
+								// each padded to two digits. For example, 5 and 30 give "05:30".
+								String duration = String.Format("{0:00}:{1:00}", hours, minutes);
 								record.setRecordDuraion(duration);
 								// Pulse values are hundredths. For example, 1250 becomes 12.5.
 								rPULSE /= 100.0;
@@ -296,10 +295,10 @@ namespace Torvono
 								// byte first. For example, hour 4 and min 176 give 4*256+176 =
 								// 1200, which becomes 12.00 basal. Only the date part of the
 								// timestamp is kept.
-								rPULSE = (double)((rHOUR * 256) + rMIN);
+								rPULSE = (rHOUR * 256) + rMIN;
 								rPULSE /= 100.0;
 								record.setRecordDailyBasal(rPULSE);
-								rPULSE = (double)((rSEC * 256) + rDATA);
+								rPULSE = (rSEC * 256) + rDATA;
 								rPULSE /= 100.0;
 								record.setRecordDailyBolus(rPULSE);
 								record.setRecordPatientID(this.mPatientID);
@@ -367,7 +366,6 @@ namespace Torvono
 								String onOff = "On";
 								// Type 11 keeps no numeric value. Only 0x46 in rDATA means "Off",
 								// and any other byte means "On".
-								rPULSE = 0;
 								if(rDATA == 0x046)
 									onOff = "Off";
 								record.setStrRecordValue(onOff);
@@ -412,7 +410,7 @@ namespace Torvono
 		/// <summary>
 		/// Runs on Shown, so the dialog is on screen before Download blocks the UI thread.
 		/// </summary>
-		private void SyncPump_Load(object sender, EventArgs e)
+		private void SyncPump_Shown(object sender, EventArgs e)
 		{
 			Download();
 		}
