@@ -51,58 +51,42 @@ namespace Torvono
                 this.Update();
                 try
                 {
-                    int index = 0;
-                    
                     // With no patients the loop body never runs, so the progress division below is
                     // never reached with a zero count.
-                    for(; index < torvonoDataSet.Patients.Count; index++)
+                    for(int index = 0; index < torvonoDataSet.Patients.Count; index++)
                     {
                         string q = "INSERT INTO USER_INFO (" +
                             "USER_ID, USER_PW, USER_TYPE, USER_NAME, DEVICE_NO, CREATE_DATE" +
                            ") VALUES (" +
                            "@userId, '1', 3, @userName, @deviceNo, @createDate" +
                            ")";
-                        try
-                        {
-                            MySqlCommand command = new MySqlCommand(q, connection);
-                            // The same user_name value fills both USER_ID and USER_NAME, and
-                            // PATIENT_LIST below keys on it too.
-                            command.Parameters.AddWithValue("@userId", torvonoDataSet.Patients[index]["user_name"].ToString());
-                            command.Parameters.AddWithValue("@userName", torvonoDataSet.Patients[index]["user_name"].ToString());
-                            command.Parameters.AddWithValue("@deviceNo", torvonoDataSet.Patients[index]["device_no"].ToString());
-                            // onDate is passed as the raw column value rather than as a string, so
-                            // its type decides how the parameter is sent.
-                            command.Parameters.AddWithValue("@createDate", torvonoDataSet.Patients[index]["onDate"]);
-                            command.ExecuteNonQuery();
-                        }
-                        catch (MySqlException ex)
-                        {
-                            // A failed insert ends the upload: the catch below rolls everything
-                            // back, and the caller shows the message.
-                            throw;
-                        }
+                        MySqlCommand command = new MySqlCommand(q, connection);
+                        // The same user_name value fills both USER_ID and USER_NAME, and
+                        // PATIENT_LIST below keys on it too.
+                        command.Parameters.AddWithValue("@userId", torvonoDataSet.Patients[index]["user_name"].ToString());
+                        command.Parameters.AddWithValue("@userName", torvonoDataSet.Patients[index]["user_name"].ToString());
+                        command.Parameters.AddWithValue("@deviceNo", torvonoDataSet.Patients[index]["device_no"].ToString());
+                        // onDate is passed as the raw column value rather than as a string, so
+                        // its type decides how the parameter is sent.
+                        command.Parameters.AddWithValue("@createDate", torvonoDataSet.Patients[index]["onDate"]);
+                        // A failed insert ends the upload: the catch below rolls everything back,
+                        // and the caller shows the message.
+                        command.ExecuteNonQuery();
 
                         q = "INSERT INTO PATIENT_LIST  (" +
                            "DOCTOR_ID, USER_ID" +
                            ") VALUES (" +
                            "'doct', @userId" +
                            ")";
-                        try
-                        {
-                            MySqlCommand command = new MySqlCommand(q, connection);
-                            command.Parameters.AddWithValue("@userId", torvonoDataSet.Patients[index]["user_name"].ToString());
-                            command.ExecuteNonQuery();
-                        }
-                        catch (MySqlException ex)
-                        {
-                            throw;
-                        }
+                        command = new MySqlCommand(q, connection);
+                        command.Parameters.AddWithValue("@userId", torvonoDataSet.Patients[index]["user_name"].ToString());
+                        command.ExecuteNonQuery();
 
                         // Progress stays below 100 while the loop runs. With 4 patients it reads
                         // 0, 25, 50, 75.
-                        int num2 = index * 100;
-                        num2 /= torvonoDataSet.Patients.Count;
-                        this.progressBar.Value = num2;
+                        int percent = index * 100;
+                        percent /= torvonoDataSet.Patients.Count;
+                        this.progressBar.Value = percent;
                     }
                     transaction.Commit();
                 }
@@ -113,10 +97,10 @@ namespace Torvono
                     throw exception;
                 }
             }
-            catch (Exception exception2)
+            catch (Exception exception)
             {
-                Console.WriteLine(exception2.Message);
-                throw exception2;
+                Console.WriteLine(exception.Message);
+                throw exception;
             }
             finally
             {

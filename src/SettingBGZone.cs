@@ -173,9 +173,6 @@ namespace Torvono
 
             if (pump.glucoseUnit == 1)
             {
-                high = (double)numericUpDownHigh.Value;
-                low = (double)numericUpDownLow.Value;
-
                 // mmol/L to whole mg/dL (×18): 8.9 → 160.2 → 160, 3.9 → 70.2 → 70. With 0.1 steps
                 // the fraction of the product is a multiple of 0.2, so no value lands on a .5 tie.
                 // A value shown in mmol/L can come back one higher: 165 → 9.2 → 165.6 → 166.

@@ -739,13 +739,13 @@ public class SettingDoctor : Form
 			#region 1) carbo
 			// The morning CIR and CF are also used as the general values sent by sub-command 4.
 			var intCIR = (int)numericUpDownCIRMorning.Value;
-			var decCF = (decimal)numericUpDownCFMorning.Value;
+			var decCF = numericUpDownCFMorning.Value;
 			var decAI = numericUpDownAI.Value;
 			var decTarget = numericUpDownTG.Value;
-			var tempAIDR = (byte)numericUpDownAIDR.Value;
+			var bytAIDR = (byte)numericUpDownAIDR.Value;
 			// AIDR is sent to the pump in steps of 5 and stored in them too. For example, 40 is
 			// sent and stored as 8. Load reverses this by multiplying by 5.
-			tempAIDR /= 5;
+			bytAIDR /= 5;
 			engine.ResetBuffer();
 			engine.SetCommand(Serial.SerialParam.SYNC_CMD_WRITE);
 			engine.SetSubCommand(Serial.SerialParam.SYNC_SUB_CARBO);
@@ -760,7 +760,7 @@ public class SettingDoctor : Form
 				// Active insulin is multiplied by 100 in both units.
 				engine.SetParamInt((int)(decAI * 100));
 				engine.SetParamInt((int)(decTarget * 100));
-				engine.SetParamByte(tempAIDR);
+				engine.SetParamByte(bytAIDR);
 			}
 			else
 			{
@@ -768,13 +768,13 @@ public class SettingDoctor : Form
 				engine.SetParamInt((int)decCF);
 				engine.SetParamInt((int)(decAI * 100));
 				engine.SetParamInt((int)decTarget);
-				engine.SetParamByte(tempAIDR);
+				engine.SetParamByte(bytAIDR);
 			}
 			engine.Command();
 			// The pump record is updated only after its command returns. If an earlier command
 			// fails, later fields keep their old values.
 			pump.carboAI = decAI;
-			pump.carboAIDR = tempAIDR;
+			pump.carboAIDR = bytAIDR;
 			pump.carboCF = decCF;
 			pump.carboCIR = intCIR;
 			pump.carboTarget = decTarget;
@@ -834,8 +834,7 @@ public class SettingDoctor : Form
 
 			// The unit is saved locally only after the pump command has returned without an
 			// exception.
-			Record.DBA db = new Record.DBA();
-			db.setGlocuseUnit(pump.strDeviceNo, (byte)comboBoxGlucoseUnit.SelectedIndex);
+			new Record.DBA().setGlocuseUnit(pump.strDeviceNo, (byte)comboBoxGlucoseUnit.SelectedIndex);
 			#endregion
 			#region 4) 식사별 CIR/CF
 			int intCIRMorning = (int)numericUpDownCIRMorning.Value;
@@ -911,7 +910,7 @@ public class SettingDoctor : Form
 		if (isLock)
 		{
 			// Only an OK result from the password dialog unlocks the form.
-			if (new InputPassword().ShowDialog().Equals(DialogResult.OK))
+			if (new InputPassword().ShowDialog() == DialogResult.OK)
 			{
 				isLock = false;
 				numericUpDownAI.Enabled = true;

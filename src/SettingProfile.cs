@@ -433,8 +433,7 @@ namespace Torvono
             // least 0.01, or incAll is 0 and the division throws.
             decimal inc = pump.basalInc;
             int incAll = (int)(inc * 100);
-            decimal maxT = pump.basalMax;
-            int max = (int)(maxT * 100);
+            int max = (int)(pump.basalMax * 100);
             int count = max / incAll;
             count++;
             for (int i = 0; i < count; i++)
@@ -618,8 +617,7 @@ namespace Torvono
                     // 0.015 becomes 1.
                     decimal val = pump.basal[i, j];                   
                     val = val * 100;
-                    int val2 = (int)val;
-                    engine.SetParamInt(val2);
+                    engine.SetParamInt((int)val);
                 }
 
 
