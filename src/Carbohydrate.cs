@@ -232,7 +232,7 @@ namespace Torvono.Record
         private string strRecordValue;
 
         private char cRecordCode;
-        private string strRecordDuraion;
+        private string strRecordDuration;
         private double dRecordDailyBasal;
         private double dRecordDailyBolus;
         private int iRecordPatient;
@@ -297,13 +297,13 @@ namespace Torvono.Record
             this.cRecordCode = cRecordCode;
         }
 
-        public string getRecordDuraion()
+        public string getRecordDuration()
         {
-            return strRecordDuraion;
+            return strRecordDuration;
         }
-        public void setRecordDuraion(string strRecordDuraion)
+        public void setRecordDuration(string strRecordDuration)
         {
-            this.strRecordDuraion = strRecordDuraion;
+            this.strRecordDuration = strRecordDuration;
         }
 
         public double getRecordDailyBasal()
@@ -333,7 +333,7 @@ namespace Torvono.Record
             this.iRecordPatient = iRecordPatient;
         }
 
-        public string getRecordDeiceNo()
+        public string getRecordDeviceNo()
         {
             return strRecordDeviceNo;
         }

@@ -186,7 +186,7 @@ namespace Torvono
             }
 
             // Argument order is device, high, low.
-            new DBA().setGlocuseZone(pump.strDeviceNo, high, low);
+            new DBA().setGlucoseZone(pump.strDeviceNo, high, low);
 
             DataTable dt = new DBA().getConfigures(pump.strDeviceNo);
 

@@ -834,7 +834,7 @@ public class SettingDoctor : Form
 
 			// The unit is saved locally only after the pump command has returned without an
 			// exception.
-			new Record.DBA().setGlocuseUnit(pump.strDeviceNo, (byte)comboBoxGlucoseUnit.SelectedIndex);
+			new Record.DBA().setGlucoseUnit(pump.strDeviceNo, (byte)comboBoxGlucoseUnit.SelectedIndex);
 			#endregion
 			#region 4) 식사별 CIR/CF
 			int intCIRMorning = (int)numericUpDownCIRMorning.Value;

@@ -95,7 +95,7 @@ namespace Torvono
 
                 DBA dba = new DBA();
                 // The pump's glucose unit is stored before any readings are inserted.
-                dba.setGlocuseUnit(pump.strDeviceNo, pump.glucoseUnit);
+                dba.setGlucoseUnit(pump.strDeviceNo, pump.glucoseUnit);
 
                 //2. pump engine connect
                 toolStripStatusLabel.Text = "pump engine connect...";
@@ -328,7 +328,7 @@ namespace Torvono
                                 int hours = type & mask;
                                 int minutes = second;
                                 string duration = string.Format("{0:00}:{1:00}", hours, minutes);
-                                record.setRecordDuraion(duration);
+                                record.setRecordDuration(duration);
                                 // The pump sends hundredths. For example, a raw value of 1250 is
                                 // stored as 12.5.
                                 value /= 100.0;

@@ -81,7 +81,7 @@ namespace Torvono
 				}
 
 				DBA dba = new DBA();
-				dba.setGlocuseUnit(this.pump.strDeviceNo, this.pump.glucoseUnit);
+				dba.setGlucoseUnit(this.pump.strDeviceNo, this.pump.glucoseUnit);
 
 				this.toolStripStatusLabel.Text = "pump engine connect...";
 				this.progressBar.Value = 20;
@@ -280,7 +280,7 @@ namespace Torvono
 								// The result is "hours:minutes" built from the low nibble and rSEC,
 								// each padded to two digits. For example, 5 and 30 give "05:30".
 								String duration = String.Format("{0:00}:{1:00}", hours, minutes);
-								record.setRecordDuraion(duration);
+								record.setRecordDuration(duration);
 								// Pulse values are hundredths. For example, 1250 becomes 12.5.
 								rPULSE /= 100.0;
 								record.setRecordValue(rPULSE);

@@ -13,7 +13,7 @@ namespace Torvono.Record
 		/// Stores the glucose unit for a device, inserting a Configures row if none exists. All
 		/// statements run in one transaction on a connection that is always closed.
 		/// </summary>
-		public void setGlocuseUnit(String deviceNo, int unit)
+		public void setGlucoseUnit(String deviceNo, int unit)
 		{
 			String cmdStr ="";
 			SqlCeCommand cmd = null;
@@ -66,9 +66,9 @@ namespace Torvono.Record
 		}
 		/// <summary>
 		/// Stores the high and low glucose limits for a device, following the same update-or-insert
-		/// pattern as setGlocuseUnit.
+		/// pattern as setGlucoseUnit.
 		/// </summary>
-		public void setGlocuseZone(String deviceNo, double high, double low)
+		public void setGlucoseZone(String deviceNo, double high, double low)
 		{
 			String cmdStr ="";
 			SqlCeCommand cmd = null;
@@ -122,7 +122,7 @@ namespace Torvono.Record
 		/// Returns the stored unit, or -1 when the device has no row, the unit is NULL, or the
 		/// query fails. All errors are swallowed.
 		/// </summary>
-		public int getGlocuseUnit(String deviceNo)
+		public int getGlucoseUnit(String deviceNo)
 		{
 			String cmdStr ="";
 			int ret = -1;
@@ -211,7 +211,7 @@ namespace Torvono.Record
 					// records[0] throw here, before anything is deleted; the transaction is rolled
 					// back, the connection closed, and the caller gets the message.
 					HistoryRecord record1 = (HistoryRecord)records[0];
-					String deviceNoStr = record1.getRecordDeiceNo();
+					String deviceNoStr = record1.getRecordDeviceNo();
 					// Delete everything for this device from the earliest imported timestamp
 					// onward, inclusive, so the inserts below replace that span instead of
 					// duplicating it. Rows dated before the cutoff are kept.
@@ -240,13 +240,13 @@ namespace Torvono.Record
 						cmd = new SqlCeCommand(cmdStr, cnn, tan);
 						cmd.Parameters.AddWithValue("@onDate", onDate);
 						cmd.Parameters.AddWithValue("@type", String.Format("{0}", record.getRecordType()));
-						cmd.Parameters.AddWithValue("@duration", String.Format("{0}", record.getRecordDuraion()));
+						cmd.Parameters.AddWithValue("@duration", String.Format("{0}", record.getRecordDuration()));
 						// Amounts are stored times 100. For example, 1.25 units is written as 125;
 						// readers must divide by 100.
 						cmd.Parameters.AddWithValue("@amount", record.getRecordValue() * 100);
 						cmd.Parameters.AddWithValue("@onDown", onDown);
 						cmd.Parameters.AddWithValue("@patientID", record.getRecordPatientID());
-						cmd.Parameters.AddWithValue("@deviceNo", String.Format("{0}", record.getRecordDeiceNo()));
+						cmd.Parameters.AddWithValue("@deviceNo", String.Format("{0}", record.getRecordDeviceNo()));
 						// A failed row is written to the console and rethrown, so the whole
 						// import, the delete included, is rolled back and the caller sees it.
 						try
@@ -305,7 +305,7 @@ namespace Torvono.Record
 				try
 				{
 					HistoryRecord record1 = (HistoryRecord)records[0];
-					String deviceNoStr = record1.getRecordDeiceNo();
+					String deviceNoStr = record1.getRecordDeviceNo();
 					cmdStr = "DELETE FROM Daily WHERE onDate >= @onDate and deviceno=@deviceNo";
 					cmd = new SqlCeCommand(cmdStr, cnn, tan);
 					cmd.Parameters.AddWithValue("@onDate", cutoff);
@@ -333,7 +333,7 @@ namespace Torvono.Record
 						cmd.Parameters.AddWithValue("@bolus", record.getRecordDailyBolus() * 100);
 						cmd.Parameters.AddWithValue("@onDown", onDown);
 						cmd.Parameters.AddWithValue("@patientID", record.getRecordPatientID());
-						cmd.Parameters.AddWithValue("@deviceNo", String.Format("{0}", record.getRecordDeiceNo()));
+						cmd.Parameters.AddWithValue("@deviceNo", String.Format("{0}", record.getRecordDeviceNo()));
 						// The total is computed before scaling. For example, basal 10.5 plus bolus
 						// 8.25 is stored as 1875.
 						cmd.Parameters.AddWithValue("@total", (record.getRecordDailyBasal() + record.getRecordDailyBolus())* 100);
@@ -390,7 +390,7 @@ namespace Torvono.Record
 				try
 				{
 					HistoryRecord record1 = (HistoryRecord)records[0];
-					String deviceNoStr = record1.getRecordDeiceNo();
+					String deviceNoStr = record1.getRecordDeviceNo();
 					cmdStr = "DELETE FROM BloodGlucoses WHERE onDate >= @onDate and deviceno=@deviceNo";
 					cmd = new SqlCeCommand(cmdStr, cnn, tan);
 					cmd.Parameters.AddWithValue("@onDate", cutoff);
@@ -418,7 +418,7 @@ namespace Torvono.Record
 						cmd.Parameters.AddWithValue("@amount", record.getRecordValue());
 						cmd.Parameters.AddWithValue("@onDown", onDown);
 						cmd.Parameters.AddWithValue("@patientID", record.getRecordPatientID());
-						cmd.Parameters.AddWithValue("@deviceNo", String.Format("{0}", record.getRecordDeiceNo()));
+						cmd.Parameters.AddWithValue("@deviceNo", String.Format("{0}", record.getRecordDeviceNo()));
 						try
 						{
 							cmd.ExecuteNonQuery();
@@ -472,7 +472,7 @@ namespace Torvono.Record
 				try
 				{
 					HistoryRecord record1 = (HistoryRecord)records[0];
-					String deviceNoStr = record1.getRecordDeiceNo();
+					String deviceNoStr = record1.getRecordDeviceNo();
 					cmdStr = "DELETE FROM Carbohydrates WHERE onDate >= @onDate and deviceno=@deviceNo";
 					cmd = new SqlCeCommand(cmdStr, cnn, tan);
 					cmd.Parameters.AddWithValue("@onDate", cutoff);
@@ -499,7 +499,7 @@ namespace Torvono.Record
 						cmd.Parameters.AddWithValue("@amount", record.getRecordValue());
 						cmd.Parameters.AddWithValue("@onDown", onDown);
 						cmd.Parameters.AddWithValue("@patientID", record.getRecordPatientID());
-						cmd.Parameters.AddWithValue("@deviceNo", String.Format("{0}", record.getRecordDeiceNo()));
+						cmd.Parameters.AddWithValue("@deviceNo", String.Format("{0}", record.getRecordDeviceNo()));
 						try
 						{
 							cmd.ExecuteNonQuery();
@@ -553,7 +553,7 @@ namespace Torvono.Record
 				try
 				{
 					HistoryRecord record1 = (HistoryRecord)records[0];
-					String deviceNoStr = record1.getRecordDeiceNo();
+					String deviceNoStr = record1.getRecordDeviceNo();
 					cmdStr = "DELETE FROM BasalHour WHERE onDate >= @onDate and deviceno=@deviceNo";
 					cmd = new SqlCeCommand(cmdStr, cnn, tan);
 					cmd.Parameters.AddWithValue("@onDate", cutoff);
@@ -580,7 +580,7 @@ namespace Torvono.Record
 						cmd.Parameters.AddWithValue("@amount", record.getRecordValue() * 100);
 						cmd.Parameters.AddWithValue("@onDown", onDown);
 						cmd.Parameters.AddWithValue("@patientID", record.getRecordPatientID());
-						cmd.Parameters.AddWithValue("@deviceNo", String.Format("{0}", record.getRecordDeiceNo()));
+						cmd.Parameters.AddWithValue("@deviceNo", String.Format("{0}", record.getRecordDeviceNo()));
 						try
 						{
 							cmd.ExecuteNonQuery();
@@ -635,7 +635,7 @@ namespace Torvono.Record
 				try
 				{
 					HistoryRecord record1 = (HistoryRecord)records[0];
-					String deviceNoStr = record1.getRecordDeiceNo();
+					String deviceNoStr = record1.getRecordDeviceNo();
 					cmdStr = "DELETE FROM Suspends WHERE onDate >= @onDate and deviceno=@deviceNo";
 					cmd = new SqlCeCommand(cmdStr, cnn, tan);
 					cmd.Parameters.AddWithValue("@onDate", cutoff);
@@ -661,7 +661,7 @@ namespace Torvono.Record
 						cmd.Parameters.AddWithValue("@code", String.Format("{0}", record.getStrRecordValue()));
 						cmd.Parameters.AddWithValue("@onDown", onDown);
 						cmd.Parameters.AddWithValue("@patientID", record.getRecordPatientID());
-						cmd.Parameters.AddWithValue("@deviceNo", String.Format("{0}", record.getRecordDeiceNo()));
+						cmd.Parameters.AddWithValue("@deviceNo", String.Format("{0}", record.getRecordDeviceNo()));
 						try
 						{
 							cmd.ExecuteNonQuery();
@@ -715,7 +715,7 @@ namespace Torvono.Record
 				try
 				{
 					HistoryRecord record1 = (HistoryRecord)records[0];
-					String deviceNoStr = record1.getRecordDeiceNo();
+					String deviceNoStr = record1.getRecordDeviceNo();
 					cmdStr = "DELETE FROM TempBasal WHERE onDate >= @onDate and deviceno=@deviceNo";
 					cmd = new SqlCeCommand(cmdStr, cnn, tan);
 					cmd.Parameters.AddWithValue("@onDate", cutoff);
@@ -742,7 +742,7 @@ namespace Torvono.Record
 						cmd.Parameters.AddWithValue("@amount", record.getRecordValue() * 100);
 						cmd.Parameters.AddWithValue("@onDown", onDown);
 						cmd.Parameters.AddWithValue("@patientID", record.getRecordPatientID());
-						cmd.Parameters.AddWithValue("@deviceNo", String.Format("{0}", record.getRecordDeiceNo()));
+						cmd.Parameters.AddWithValue("@deviceNo", String.Format("{0}", record.getRecordDeviceNo()));
 						cmd.Parameters.AddWithValue("@code", String.Format("{0}", record.getRecordCode()));
 						try
 						{
@@ -797,7 +797,7 @@ namespace Torvono.Record
 				try
 				{
 					HistoryRecord record1 = (HistoryRecord)records[0];
-					String deviceNoStr = record1.getRecordDeiceNo();
+					String deviceNoStr = record1.getRecordDeviceNo();
 					cmdStr = "DELETE FROM Alarms WHERE onDate >= @onDate and deviceno=@deviceNo";
 					cmd = new SqlCeCommand(cmdStr, cnn, tan);
 					cmd.Parameters.AddWithValue("@onDate", cutoff);
@@ -823,7 +823,7 @@ namespace Torvono.Record
 						cmd.Parameters.AddWithValue("@alarm", String.Format("{0}", record.getRecordAlarm()));
 						cmd.Parameters.AddWithValue("@onDown", onDown);
 						cmd.Parameters.AddWithValue("@patientID", record.getRecordPatientID());
-						cmd.Parameters.AddWithValue("@deviceNo", String.Format("{0}", record.getRecordDeiceNo()));
+						cmd.Parameters.AddWithValue("@deviceNo", String.Format("{0}", record.getRecordDeviceNo()));
 						// Alarm amounts are stored unscaled, unlike dose amounts.
 						cmd.Parameters.AddWithValue("@amount", record.getRecordValue());
 						try

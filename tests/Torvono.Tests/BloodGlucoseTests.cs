@@ -129,7 +129,7 @@ namespace Torvono.Tests
                 Seed.Record(Today.AddHours(7), 100),
                 Seed.Record(Today.AddHours(12), 180)));
             // BloodGlocose takes the unit from the device's configuration.
-            new DBA().setGlocuseUnit(Seed.DeviceNo, 1);
+            new DBA().setGlucoseUnit(Seed.DeviceNo, 1);
             Properties.Settings.Default.glucoseUnit = 1;
             double[] glucose = null, grid = null, pie = null, old = null, standardDay = null, combination = null;
             Ui.RunMain(Ui.ChooseFirstPatient, main =>

@@ -70,9 +70,9 @@ namespace Torvono.Tests
         public void GlucoseUnitIsInsertedThenUpdatedAndZoneKeptWithTheScreensTypes()
         {
             DBA dba = new DBA();
-            dba.setGlocuseUnit(Seed.DeviceNo, 1);
-            dba.setGlocuseUnit(Seed.DeviceNo, 0);
-            dba.setGlocuseZone(Seed.DeviceNo, 180, 72);
+            dba.setGlucoseUnit(Seed.DeviceNo, 1);
+            dba.setGlucoseUnit(Seed.DeviceNo, 0);
+            dba.setGlucoseZone(Seed.DeviceNo, 180, 72);
 
             DataTable configures = dba.getConfigures(Seed.DeviceNo);
 
@@ -80,8 +80,8 @@ namespace Torvono.Tests
             Assert.Equal(0, (int)configures.Rows[0]["unit"]);
             Assert.Equal(180.0, (double)configures.Rows[0]["bgHigh"]);
             Assert.Equal(72.0, (double)configures.Rows[0]["bgLow"]);
-            Assert.Equal(0, dba.getGlocuseUnit(Seed.DeviceNo));
-            Assert.Equal(-1, dba.getGlocuseUnit("NONE"));
+            Assert.Equal(0, dba.getGlucoseUnit(Seed.DeviceNo));
+            Assert.Equal(-1, dba.getGlucoseUnit("NONE"));
         }
     }
 }

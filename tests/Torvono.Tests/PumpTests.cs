@@ -141,8 +141,8 @@ ALARM   2026-12-08 21:05:33 B
         {
             Seed.Patients();
             // The zone kept while the pump was still on mg/dL shows in the pump's mmol/L.
-            new Record.DBA().setGlocuseUnit(Seed.DeviceNo, 0);
-            new Record.DBA().setGlocuseZone(Seed.DeviceNo, 160, 70);
+            new Record.DBA().setGlucoseUnit(Seed.DeviceNo, 0);
+            new Record.DBA().setGlucoseZone(Seed.DeviceNo, 160, 70);
             decimal[] shown = null;
             using (new PumpLine("SET glucoseUnit 1"))
                 Run("toolStripButtonBGZone", form =>
