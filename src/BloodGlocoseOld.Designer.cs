@@ -344,7 +344,7 @@ namespace Torvono
             this.Controls.Add(this.toolStrip1);
             this.Name = "BloodGlocose";
             this.Text = "BloodGlocose";
-            this.Load += new System.EventHandler(this.BloodGlocose_Load);
+            this.Load += new System.EventHandler(this.BloodGlocoseOld_Load);
             this.toolStrip1.ResumeLayout(false);
             this.toolStrip1.PerformLayout();
             this.toolStrip2.ResumeLayout(false);

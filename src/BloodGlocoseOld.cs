@@ -37,7 +37,7 @@ namespace Torvono
             this.Close();
         }
 
-        private void BloodGlocose_Load(object sender, EventArgs e)
+        private void BloodGlocoseOld_Load(object sender, EventArgs e)
         {
             lblDeviceNo.Text = mDeviceNo;
             lblUsername.Text = mUserName;

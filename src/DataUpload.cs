@@ -111,7 +111,7 @@ namespace Torvono
             }
         }
 
-        private void FormUpload_Load(object sender, EventArgs e)
+        private void DataUpload_Load(object sender, EventArgs e)
         {
             this.patientsTableAdapter.Fill(this.torvonoDataSet.Patients);
         }
@@ -255,7 +255,7 @@ namespace Torvono
             base.ShowInTaskbar = false;
             base.StartPosition = FormStartPosition.CenterParent;
             this.Text = "FormUpload";
-            base.Load += new EventHandler(this.FormUpload_Load);
+            base.Load += new EventHandler(this.DataUpload_Load);
             this.toolStrip2.ResumeLayout(false);
             this.toolStrip2.PerformLayout();
             this.toolStrip1.ResumeLayout(false);

@@ -294,7 +294,7 @@ namespace Torvono
 			this.Controls.Add(this.toolStrip1);
 			this.Name = "InsulinBolus";
 			this.Text = "Insulin";
-			this.Load += new System.EventHandler(this.Insulin_Load);
+			this.Load += new System.EventHandler(this.InsulinBolus_Load);
 			this.toolStrip1.ResumeLayout(false);
 			this.toolStrip1.PerformLayout();
 			this.toolStrip2.ResumeLayout(false);

@@ -93,7 +93,7 @@ namespace Torvono
             chartBolus.Series[3].AxisY.LabelsFormat.Decimals = 1;
         }
 
-        private void Insulin_Load(object sender, EventArgs e)
+        private void InsulinBolus_Load(object sender, EventArgs e)
         {
             // Only From is set here. To keeps the picker's initial value, the current date, so the
             // first view spans about a week.

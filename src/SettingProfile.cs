@@ -398,7 +398,7 @@ namespace Torvono
             this.Name = "SettingProfile";
             this.StartPosition = FormStartPosition.CenterParent;
             this.Text = "SettingBasal";
-            this.Load += new EventHandler(this.SettingBasal_Load);
+            this.Load += new EventHandler(this.SettingProfile_Load);
             this.toolStrip1.ResumeLayout(false);
             this.toolStrip1.PerformLayout();
             this.toolStrip2.ResumeLayout(false);
@@ -425,7 +425,7 @@ namespace Torvono
         }
 
         //=======================================
-        private void SettingBasal_Load(object sender, EventArgs e)
+        private void SettingProfile_Load(object sender, EventArgs e)
         {
 
             // Hour rates are stepped in hundredths: with basalInc 0.05 and basalMax 3.00, incAll
