@@ -107,7 +107,7 @@ namespace Torvono
 
                 chartGlucose[0].Text = "Blood Glucose (mg/dL)";
 
-                ArrayList arrList = new ArrayList();
+                ArrayList glucoseRecords = new ArrayList();
                 double d = 0;
 
                 for (int i = 0; i < this.torvonoDataSet.BloodGlucoses.Count; i++)
@@ -152,7 +152,7 @@ namespace Torvono
                         this.miCount[iMean]++;
 
                     }
-                    arrList.Add(hr);
+                    glucoseRecords.Add(hr);
                 }
 
                 //Mean
@@ -162,24 +162,24 @@ namespace Torvono
                     if (this.miCount[i] > 0) this.maGlucose[i] = this.maGlucose[i] / this.miCount[i];
                 }
 
-                ArrayList tempList = new ArrayList();
+                ArrayList dailyList = new ArrayList();
 
                 for (int i = 0; i < days; i++)
                 {
                     DateTime dt = fromDate2.AddDays(i);
 
                     GlucoseDailyMaster gdm = new GlucoseDailyMaster(dt, Properties.Settings.Default.glucoseUnit);
-                    tempList.Add(gdm);
+                    dailyList.Add(gdm);
                 }
 
-                foreach (HistoryRecord hr in arrList)
+                foreach (HistoryRecord hr in glucoseRecords)
                 {
                     TimeSpan ts2 = hr.getRecordDate().Subtract(fromDate2);
                     // This is the whole-day offset from fromDate2, used as the day index. It stays
                     // in range only because the fill returned rows inside fromDate2..toDate2.
                     int idx = ts2.Days;
 
-                    ((GlucoseDailyMaster)tempList[idx]).Add(hr);
+                    ((GlucoseDailyMaster)dailyList[idx]).Add(hr);
 
                     d = hr.getRecordValue();
 
@@ -197,7 +197,7 @@ namespace Torvono
                 {
                     if (i < days)
                     {
-                        GlucoseDailyMaster gdm = (GlucoseDailyMaster)tempList[i];
+                        GlucoseDailyMaster gdm = (GlucoseDailyMaster)dailyList[i];
                         ArrayList list = gdm.getGlucoseList();
 
                         //Series of BG

@@ -119,12 +119,12 @@ namespace Torvono
                 // Set X, Y Axis
                 int iIndex = 0;
 
-                foreach (HistoryRecord gRecord in alCarboList)
+                foreach (HistoryRecord carbRecord in alCarboList)
                 {
                     // X uses OLE Automation dates, the same unit as the AxisX Min and Max set
                     // above.
-                    chartCarbohydrate.Data.X[0, iIndex] = gRecord.getRecordDate().ToOADate();
-                    chartCarbohydrate.Data.Y[0, iIndex] = gRecord.getRecordValue();
+                    chartCarbohydrate.Data.X[0, iIndex] = carbRecord.getRecordDate().ToOADate();
+                    chartCarbohydrate.Data.Y[0, iIndex] = carbRecord.getRecordValue();
 
                     iIndex++;
                 }

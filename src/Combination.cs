@@ -199,6 +199,8 @@ namespace Torvono
                 chartCombination.AxisX.Max = toDay.ToOADate();
                 chartCombination.AxisX.Min = fromDay.ToOADate();
                 
+                ArrayList glucoseList = new ArrayList();
+
                 for (int i = 0; i < this.torvonoDataSet.BloodGlucoses.Count; i++)
                 {
                     HistoryRecord bgRecord = new HistoryRecord();
@@ -214,11 +216,12 @@ namespace Torvono
                         bgRecord.setRecordValue(rs);
                     }
 
+                    glucoseList.Add(bgRecord);
                     alGlucoseList.Add(bgRecord);
                 }
 
                 int index = 0;
-                foreach (HistoryRecord hisRcd in alGlucoseList)
+                foreach (HistoryRecord hisRcd in glucoseList)
                 {
                     // X values are OLE Automation dates so they match the AxisX Min and Max set
                     // above, which use the same scale.

@@ -19,11 +19,11 @@ namespace Torvono.Record
 			SqlCeCommand cmd = null;
 			SqlCeConnection cnn = new SqlCeConnection(Properties.Settings.Default.torvonoConnectionString);
 			cnn.Open();
-			SqlCeTransaction tan = cnn.BeginTransaction();
+			SqlCeTransaction transaction = cnn.BeginTransaction();
 			try 
 			{
 				cmdStr = "SELECT deviceNo FROM Configures WHERE deviceNo = @deviceNo";
-				cmd = new SqlCeCommand(cmdStr, cnn, tan);
+				cmd = new SqlCeCommand(cmdStr, cnn, transaction);
 				cmd.Parameters.AddWithValue("@deviceNo", String.Format("{0}", deviceNo));
 				// With no matching row, ExecuteScalar returns null and the Equals call throws.
 				// That exception is what routes a new device into the INSERT in the catch block
@@ -32,7 +32,7 @@ namespace Torvono.Record
 				if (ret.Equals(deviceNo))
 				{
 					cmdStr = "UPDATE Configures SET unit=@unit WHERE deviceNo = @deviceNo";
-					cmd = new SqlCeCommand(cmdStr, cnn, tan);
+					cmd = new SqlCeCommand(cmdStr, cnn, transaction);
 					cmd.Parameters.AddWithValue("@unit", unit);
 					cmd.Parameters.AddWithValue("@deviceNo", String.Format("{0}", deviceNo));
 					cmd.ExecuteNonQuery();
@@ -40,12 +40,12 @@ namespace Torvono.Record
 				else
 				{
 					cmdStr = "INSERT INTO Configures (deviceNo, unit ) VALUES (@deviceNo,@unit)";
-					cmd = new SqlCeCommand(cmdStr, cnn, tan);
+					cmd = new SqlCeCommand(cmdStr, cnn, transaction);
 					cmd.Parameters.AddWithValue("@deviceNo", String.Format("{0}", deviceNo));
 					cmd.Parameters.AddWithValue("@unit", unit);
 					cmd.ExecuteNonQuery();
 				}
-				tan.Commit();
+				transaction.Commit();
 				
 			}
 			catch (Exception ex)
@@ -53,11 +53,11 @@ namespace Torvono.Record
 				// This INSERT also runs after any other failure in the try block, using the same
 				// transaction.
 				cmdStr = "INSERT INTO Configures (deviceNo, unit ) VALUES (@deviceNo,@unit)";
-				cmd = new SqlCeCommand(cmdStr, cnn, tan);
+				cmd = new SqlCeCommand(cmdStr, cnn, transaction);
 				cmd.Parameters.AddWithValue("@deviceNo", String.Format("{0}", deviceNo));
 				cmd.Parameters.AddWithValue("@unit", unit);
 				cmd.ExecuteNonQuery();
-				tan.Commit();
+				transaction.Commit();
 			}
 			finally 
 			{
@@ -74,11 +74,11 @@ namespace Torvono.Record
 			SqlCeCommand cmd = null;
 			SqlCeConnection cnn = new SqlCeConnection(Properties.Settings.Default.torvonoConnectionString);
 			cnn.Open();
-			SqlCeTransaction tan = cnn.BeginTransaction();
+			SqlCeTransaction transaction = cnn.BeginTransaction();
 			try 
 			{
 				cmdStr = "SELECT deviceNo FROM Configures WHERE deviceNo = @deviceNo";
-				cmd = new SqlCeCommand(cmdStr, cnn, tan);
+				cmd = new SqlCeCommand(cmdStr, cnn, transaction);
 				cmd.Parameters.AddWithValue("@deviceNo", String.Format("{0}", deviceNo));
 				// A missing device makes ret null, and the throw sends control to the INSERT in
 				// the catch block.
@@ -86,7 +86,7 @@ namespace Torvono.Record
 				if (ret.Equals(deviceNo))
 				{
 					cmdStr = "UPDATE Configures SET bgHigh=@bgHigh, bgLow=@bgLow WHERE deviceNo = @deviceNo";
-					cmd = new SqlCeCommand(cmdStr, cnn, tan);
+					cmd = new SqlCeCommand(cmdStr, cnn, transaction);
 					cmd.Parameters.AddWithValue("@bgHigh", high);
 					cmd.Parameters.AddWithValue("@bgLow", low);
 					cmd.Parameters.AddWithValue("@deviceNo", String.Format("{0}", deviceNo));
@@ -95,23 +95,23 @@ namespace Torvono.Record
 				else
 				{
 					cmdStr = "INSERT INTO Configures (deviceNo, bgHigh, bgLow ) VALUES (@deviceNo,@bgHigh, @bgLow)";
-					cmd = new SqlCeCommand(cmdStr, cnn, tan);
+					cmd = new SqlCeCommand(cmdStr, cnn, transaction);
 					cmd.Parameters.AddWithValue("@deviceNo", String.Format("{0}", deviceNo));
 					cmd.Parameters.AddWithValue("@bgHigh", high);
 					cmd.Parameters.AddWithValue("@bgLow", low);
 					cmd.ExecuteNonQuery();
 				}
-				tan.Commit();
+				transaction.Commit();
 			}
 			catch (Exception ex)
 			{
 				cmdStr = "INSERT INTO Configures (deviceNo, bgHigh, bgLow ) VALUES (@deviceNo,@bgHigh, @bgLow)";
-				cmd = new SqlCeCommand(cmdStr, cnn, tan);
+				cmd = new SqlCeCommand(cmdStr, cnn, transaction);
 				cmd.Parameters.AddWithValue("@deviceNo", String.Format("{0}", deviceNo));
 				cmd.Parameters.AddWithValue("@bgHigh", high);
 				cmd.Parameters.AddWithValue("@bgLow", low);
 				cmd.ExecuteNonQuery();
-				tan.Commit();
+				transaction.Commit();
 			}
 			finally 
 			{
@@ -202,7 +202,7 @@ namespace Torvono.Record
 				}
 				SqlCeConnection cnn = new SqlCeConnection(Properties.Settings.Default.torvonoConnectionString);
 				cnn.Open();
-				SqlCeTransaction tan = cnn.BeginTransaction();
+				SqlCeTransaction transaction = cnn.BeginTransaction();
 
 				try
 				{
@@ -216,14 +216,14 @@ namespace Torvono.Record
 					// onward, inclusive, so the inserts below replace that span instead of
 					// duplicating it. Rows dated before the cutoff are kept.
 					cmdStr = "DELETE FROM Bolus WHERE onDate >= @onDate and deviceno=@deviceNo";
-					cmd = new SqlCeCommand(cmdStr, cnn, tan);
+					cmd = new SqlCeCommand(cmdStr, cnn, transaction);
 					cmd.Parameters.AddWithValue("@onDate", cutoff);
 					cmd.Parameters.AddWithValue("@deviceNo", String.Format("{0}", deviceNoStr));
 					cmd.ExecuteNonQuery();						
 				}
 				catch (Exception ex)
 				{
-					tan.Rollback();
+					transaction.Rollback();
 					cnn.Close();
 					throw new Exception(ex.Message + "\r\n" + cmdStr);
 				}
@@ -237,7 +237,7 @@ namespace Torvono.Record
 						string onDown = String.Format("{0:yyyy-MM-dd HH:mm:ss}", System.DateTime.Now);
 						cmdStr = "INSERT INTO Bolus (onDate, type, duration, amount, onDown, patientID, deviceNo )";
 						cmdStr += "VALUES (@onDate,@type, @duration, @amount, @onDown, @patientID, @deviceNo)";
-						cmd = new SqlCeCommand(cmdStr, cnn, tan);
+						cmd = new SqlCeCommand(cmdStr, cnn, transaction);
 						cmd.Parameters.AddWithValue("@onDate", onDate);
 						cmd.Parameters.AddWithValue("@type", String.Format("{0}", record.getRecordType()));
 						cmd.Parameters.AddWithValue("@duration", String.Format("{0}", record.getRecordDuration()));
@@ -261,11 +261,11 @@ namespace Torvono.Record
 					}
 					// The delete and all inserts share this transaction, so they become visible
 					// together. Exceptions that escape the loop roll back the delete as well.
-					tan.Commit();
+					transaction.Commit();
 				}
 				catch (Exception ex)
 				{
-					tan.Rollback();
+					transaction.Rollback();
 					throw new Exception(ex.Message + "\r\n" + cmdStr);
 				}
 				finally
@@ -300,21 +300,21 @@ namespace Torvono.Record
 				}
 				SqlCeConnection cnn = new SqlCeConnection(Properties.Settings.Default.torvonoConnectionString);
 				cnn.Open();
-				SqlCeTransaction tan = cnn.BeginTransaction();
+				SqlCeTransaction transaction = cnn.BeginTransaction();
 
 				try
 				{
 					HistoryRecord record1 = (HistoryRecord)records[0];
 					String deviceNoStr = record1.getRecordDeviceNo();
 					cmdStr = "DELETE FROM Daily WHERE onDate >= @onDate and deviceno=@deviceNo";
-					cmd = new SqlCeCommand(cmdStr, cnn, tan);
+					cmd = new SqlCeCommand(cmdStr, cnn, transaction);
 					cmd.Parameters.AddWithValue("@onDate", cutoff);
 					cmd.Parameters.AddWithValue("@deviceNo", String.Format("{0}", deviceNoStr));
 					cmd.ExecuteNonQuery();						
 				}
 				catch (Exception ex)
 				{
-					tan.Rollback();
+					transaction.Rollback();
 					cnn.Close();
 					throw new Exception(ex.Message + "\r\n" + cmdStr);
 				}
@@ -326,7 +326,7 @@ namespace Torvono.Record
 						string onDown = String.Format("{0:yyyy-MM-dd HH:mm:ss}", System.DateTime.Now);
 						cmdStr = "INSERT INTO Daily (onDate, basal, bolus, onDown, patientID, deviceNo, total )";
 						cmdStr += "VALUES (@onDate,@basal, @bolus, @onDown, @patientID, @deviceNo, @total)";
-						cmd = new SqlCeCommand(cmdStr, cnn, tan);
+						cmd = new SqlCeCommand(cmdStr, cnn, transaction);
 						cmd.Parameters.AddWithValue("@onDate", onDate);
 						// Basal and bolus are stored times 100.
 						cmd.Parameters.AddWithValue("@basal", record.getRecordDailyBasal() * 100);
@@ -347,11 +347,11 @@ namespace Torvono.Record
 							throw;
 						}
 					}
-					tan.Commit();
+					transaction.Commit();
 				}
 				catch (Exception ex)
 				{
-					tan.Rollback();
+					transaction.Rollback();
 					throw new Exception(ex.Message + "\r\n" + cmdStr);
 				}
 				finally
@@ -385,21 +385,21 @@ namespace Torvono.Record
 				}
 				SqlCeConnection cnn = new SqlCeConnection(Properties.Settings.Default.torvonoConnectionString);
 				cnn.Open();
-				SqlCeTransaction tan = cnn.BeginTransaction();
+				SqlCeTransaction transaction = cnn.BeginTransaction();
 
 				try
 				{
 					HistoryRecord record1 = (HistoryRecord)records[0];
 					String deviceNoStr = record1.getRecordDeviceNo();
 					cmdStr = "DELETE FROM BloodGlucoses WHERE onDate >= @onDate and deviceno=@deviceNo";
-					cmd = new SqlCeCommand(cmdStr, cnn, tan);
+					cmd = new SqlCeCommand(cmdStr, cnn, transaction);
 					cmd.Parameters.AddWithValue("@onDate", cutoff);
 					cmd.Parameters.AddWithValue("@deviceNo", String.Format("{0}", deviceNoStr));
 					cmd.ExecuteNonQuery();						
 				}
 				catch (Exception ex)
 				{
-					tan.Rollback();
+					transaction.Rollback();
 					cnn.Close();
 					throw new Exception(ex.Message + "\r\n" + cmdStr);
 				}
@@ -411,7 +411,7 @@ namespace Torvono.Record
 						string onDown = String.Format("{0:yyyy-MM-dd HH:mm:ss}", System.DateTime.Now);
 						cmdStr = "INSERT INTO BloodGlucoses (onDate, amount, onDown, patientID, deviceNo )";
 						cmdStr += "VALUES (@onDate,@amount, @onDown, @patientID, @deviceNo)";
-						cmd = new SqlCeCommand(cmdStr, cnn, tan);
+						cmd = new SqlCeCommand(cmdStr, cnn, transaction);
 						cmd.Parameters.AddWithValue("@onDate", onDate);
 						// Glucose values are stored as read, without the times-100 scaling used
 						// for doses.
@@ -429,11 +429,11 @@ namespace Torvono.Record
 							throw;
 						}
 					}
-					tan.Commit();
+					transaction.Commit();
 				}
 				catch (Exception ex)
 				{
-					tan.Rollback();
+					transaction.Rollback();
 					throw new Exception(ex.Message + "\r\n" + cmdStr);
 				}
 				finally
@@ -467,21 +467,21 @@ namespace Torvono.Record
 				}
 				SqlCeConnection cnn = new SqlCeConnection(Properties.Settings.Default.torvonoConnectionString);
 				cnn.Open();
-				SqlCeTransaction tan = cnn.BeginTransaction();
+				SqlCeTransaction transaction = cnn.BeginTransaction();
 
 				try
 				{
 					HistoryRecord record1 = (HistoryRecord)records[0];
 					String deviceNoStr = record1.getRecordDeviceNo();
 					cmdStr = "DELETE FROM Carbohydrates WHERE onDate >= @onDate and deviceno=@deviceNo";
-					cmd = new SqlCeCommand(cmdStr, cnn, tan);
+					cmd = new SqlCeCommand(cmdStr, cnn, transaction);
 					cmd.Parameters.AddWithValue("@onDate", cutoff);
 					cmd.Parameters.AddWithValue("@deviceNo", String.Format("{0}", deviceNoStr));
 					cmd.ExecuteNonQuery();						
 				}
 				catch (Exception ex)
 				{
-					tan.Rollback();
+					transaction.Rollback();
 					cnn.Close();
 					throw new Exception(ex.Message + "\r\n" + cmdStr);
 				}
@@ -493,7 +493,7 @@ namespace Torvono.Record
 						string onDown = String.Format("{0:yyyy-MM-dd HH:mm:ss}", System.DateTime.Now);
 						cmdStr = "INSERT INTO Carbohydrates (onDate, amount, onDown, patientID, deviceNo )";
 						cmdStr += "VALUES (@onDate,@amount, @onDown, @patientID, @deviceNo)";
-						cmd = new SqlCeCommand(cmdStr, cnn, tan);
+						cmd = new SqlCeCommand(cmdStr, cnn, transaction);
 						cmd.Parameters.AddWithValue("@onDate", onDate);
 						// Carbohydrate amounts are stored unscaled.
 						cmd.Parameters.AddWithValue("@amount", record.getRecordValue());
@@ -510,11 +510,11 @@ namespace Torvono.Record
 							throw;
 						}
 					}
-					tan.Commit();
+					transaction.Commit();
 				}
 				catch (Exception ex)
 				{
-					tan.Rollback();
+					transaction.Rollback();
 					throw new Exception(ex.Message + "\r\n" + cmdStr);
 				}
 				finally
@@ -548,21 +548,21 @@ namespace Torvono.Record
 				}
 				SqlCeConnection cnn = new SqlCeConnection(Properties.Settings.Default.torvonoConnectionString);
 				cnn.Open();
-				SqlCeTransaction tan = cnn.BeginTransaction();
+				SqlCeTransaction transaction = cnn.BeginTransaction();
 
 				try
 				{
 					HistoryRecord record1 = (HistoryRecord)records[0];
 					String deviceNoStr = record1.getRecordDeviceNo();
 					cmdStr = "DELETE FROM BasalHour WHERE onDate >= @onDate and deviceno=@deviceNo";
-					cmd = new SqlCeCommand(cmdStr, cnn, tan);
+					cmd = new SqlCeCommand(cmdStr, cnn, transaction);
 					cmd.Parameters.AddWithValue("@onDate", cutoff);
 					cmd.Parameters.AddWithValue("@deviceNo", String.Format("{0}", deviceNoStr));
 					cmd.ExecuteNonQuery();						
 				}
 				catch (Exception ex)
 				{
-					tan.Rollback();
+					transaction.Rollback();
 					cnn.Close();
 					throw new Exception(ex.Message + "\r\n" + cmdStr);
 				}
@@ -574,7 +574,7 @@ namespace Torvono.Record
 						string onDown = String.Format("{0:yyyy-MM-dd HH:mm:ss}", System.DateTime.Now);
 						cmdStr = "INSERT INTO BasalHour (onDate, amount, onDown, patientID, deviceNo )";
 						cmdStr += "VALUES (@onDate,@amount, @onDown, @patientID, @deviceNo)";
-						cmd = new SqlCeCommand(cmdStr, cnn, tan);
+						cmd = new SqlCeCommand(cmdStr, cnn, transaction);
 						cmd.Parameters.AddWithValue("@onDate", onDate);
 						// Hourly rates are stored times 100, so 0.85 becomes 85.
 						cmd.Parameters.AddWithValue("@amount", record.getRecordValue() * 100);
@@ -591,11 +591,11 @@ namespace Torvono.Record
 							throw;
 						}
 					}
-					tan.Commit();
+					transaction.Commit();
 				}
 				catch (Exception ex)
 				{
-					tan.Rollback();
+					transaction.Rollback();
 					throw new Exception(ex.Message + "\r\n" + cmdStr);
 				}
 				finally
@@ -630,21 +630,21 @@ namespace Torvono.Record
 				}
 				SqlCeConnection cnn = new SqlCeConnection(Properties.Settings.Default.torvonoConnectionString);
 				cnn.Open();
-				SqlCeTransaction tan = cnn.BeginTransaction();
+				SqlCeTransaction transaction = cnn.BeginTransaction();
 
 				try
 				{
 					HistoryRecord record1 = (HistoryRecord)records[0];
 					String deviceNoStr = record1.getRecordDeviceNo();
 					cmdStr = "DELETE FROM Suspends WHERE onDate >= @onDate and deviceno=@deviceNo";
-					cmd = new SqlCeCommand(cmdStr, cnn, tan);
+					cmd = new SqlCeCommand(cmdStr, cnn, transaction);
 					cmd.Parameters.AddWithValue("@onDate", cutoff);
 					cmd.Parameters.AddWithValue("@deviceNo", String.Format("{0}", deviceNoStr));
 					cmd.ExecuteNonQuery();						
 				}
 				catch (Exception ex)
 				{
-					tan.Rollback();
+					transaction.Rollback();
 					cnn.Close();
 					throw new Exception(ex.Message + "\r\n" + cmdStr);
 				}
@@ -656,7 +656,7 @@ namespace Torvono.Record
 						string onDown = String.Format("{0:yyyy-MM-dd HH:mm:ss}", System.DateTime.Now);
 						cmdStr = "INSERT INTO Suspends (onDate, code, onDown, patientID, deviceNo )";
 						cmdStr += "VALUES (@onDate,@code, @onDown, @patientID, @deviceNo)";
-						cmd = new SqlCeCommand(cmdStr, cnn, tan);
+						cmd = new SqlCeCommand(cmdStr, cnn, transaction);
 						cmd.Parameters.AddWithValue("@onDate", onDate);
 						cmd.Parameters.AddWithValue("@code", String.Format("{0}", record.getStrRecordValue()));
 						cmd.Parameters.AddWithValue("@onDown", onDown);
@@ -672,11 +672,11 @@ namespace Torvono.Record
 							throw;
 						}
 					}
-					tan.Commit();
+					transaction.Commit();
 				}
 				catch (Exception ex)
 				{
-					tan.Rollback();
+					transaction.Rollback();
 					throw new Exception(ex.Message + "\r\n" + cmdStr);
 				}
 				finally
@@ -710,21 +710,21 @@ namespace Torvono.Record
 				}
 				SqlCeConnection cnn = new SqlCeConnection(Properties.Settings.Default.torvonoConnectionString);
 				cnn.Open();
-				SqlCeTransaction tan = cnn.BeginTransaction();
+				SqlCeTransaction transaction = cnn.BeginTransaction();
 
 				try
 				{
 					HistoryRecord record1 = (HistoryRecord)records[0];
 					String deviceNoStr = record1.getRecordDeviceNo();
 					cmdStr = "DELETE FROM TempBasal WHERE onDate >= @onDate and deviceno=@deviceNo";
-					cmd = new SqlCeCommand(cmdStr, cnn, tan);
+					cmd = new SqlCeCommand(cmdStr, cnn, transaction);
 					cmd.Parameters.AddWithValue("@onDate", cutoff);
 					cmd.Parameters.AddWithValue("@deviceNo", String.Format("{0}", deviceNoStr));
 					cmd.ExecuteNonQuery();						
 				}
 				catch (Exception ex)
 				{
-					tan.Rollback();
+					transaction.Rollback();
 					cnn.Close();
 					throw new Exception(ex.Message + "\r\n" + cmdStr);
 				}
@@ -736,7 +736,7 @@ namespace Torvono.Record
 						string onDown = String.Format("{0:yyyy-MM-dd HH:mm:ss}", System.DateTime.Now);
 						cmdStr = "INSERT INTO TempBasal (onDate, amount, onDown, patientID, deviceNo, code )";
 						cmdStr += "VALUES (@onDate,@amount, @onDown, @patientID, @deviceNo,@code)";
-						cmd = new SqlCeCommand(cmdStr, cnn, tan);
+						cmd = new SqlCeCommand(cmdStr, cnn, transaction);
 						cmd.Parameters.AddWithValue("@onDate", onDate);
 						// The temporary rate is stored times 100, and its code is stored as text.
 						cmd.Parameters.AddWithValue("@amount", record.getRecordValue() * 100);
@@ -754,11 +754,11 @@ namespace Torvono.Record
 							throw;
 						}
 					}
-					tan.Commit();
+					transaction.Commit();
 				}
 				catch (Exception ex)
 				{
-					tan.Rollback();
+					transaction.Rollback();
 					throw new Exception(ex.Message + "\r\n" + cmdStr);
 				}
 				finally
@@ -792,21 +792,21 @@ namespace Torvono.Record
 				}
 				SqlCeConnection cnn = new SqlCeConnection(Properties.Settings.Default.torvonoConnectionString);
 				cnn.Open();
-				SqlCeTransaction tan = cnn.BeginTransaction();
+				SqlCeTransaction transaction = cnn.BeginTransaction();
 
 				try
 				{
 					HistoryRecord record1 = (HistoryRecord)records[0];
 					String deviceNoStr = record1.getRecordDeviceNo();
 					cmdStr = "DELETE FROM Alarms WHERE onDate >= @onDate and deviceno=@deviceNo";
-					cmd = new SqlCeCommand(cmdStr, cnn, tan);
+					cmd = new SqlCeCommand(cmdStr, cnn, transaction);
 					cmd.Parameters.AddWithValue("@onDate", cutoff);
 					cmd.Parameters.AddWithValue("@deviceNo", String.Format("{0}", deviceNoStr));
 					cmd.ExecuteNonQuery();						
 				}
 				catch (Exception ex)
 				{
-					tan.Rollback();
+					transaction.Rollback();
 					cnn.Close();
 					throw new Exception(ex.Message + "\r\n" + cmdStr);
 				}
@@ -818,7 +818,7 @@ namespace Torvono.Record
 						string onDown = String.Format("{0:yyyy-MM-dd HH:mm:ss}", System.DateTime.Now);
 						cmdStr = "INSERT INTO Alarms (onDate, alarm, onDown, patientID, deviceNo, amount )";
 						cmdStr += "VALUES (@onDate,@alarm, @onDown, @patientID, @deviceNo, @amount)";
-						cmd = new SqlCeCommand(cmdStr, cnn, tan);
+						cmd = new SqlCeCommand(cmdStr, cnn, transaction);
 						cmd.Parameters.AddWithValue("@onDate", onDate);
 						cmd.Parameters.AddWithValue("@alarm", String.Format("{0}", record.getRecordAlarm()));
 						cmd.Parameters.AddWithValue("@onDown", onDown);
@@ -836,11 +836,11 @@ namespace Torvono.Record
 							throw;
 						}
 					}
-					tan.Commit();
+					transaction.Commit();
 				}
 				catch (Exception ex)
 				{
-					tan.Rollback();
+					transaction.Rollback();
 					throw new Exception(ex.Message + "\r\n" + cmdStr);
 				}
 				finally

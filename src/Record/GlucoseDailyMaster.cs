@@ -144,7 +144,7 @@ namespace Torvono.Record
             // with five readings but 2 with three readings.
             if (getGlucoseCnt() > 3)
             {
-                // Each branch recomputes the in-range percentage (lParam 3) by walking the list
+                // Each branch recomputes the in-range percentage (band 3) by walking the list
                 // again.
                 if (getGlucoseControl(5, 3) < 50)
                 {
@@ -361,7 +361,7 @@ namespace Torvono.Record
         /// <summary>
         /// 取得血糖控制方法
         /// </summary>
-        public int getGlucoseControlCnt(int wParam, int lParam)
+        public int getGlucoseControlCnt(int wParam, int band)
         {
             int iCnt = 0;
 
@@ -369,10 +369,10 @@ namespace Torvono.Record
             {
                 foreach (HistoryRecord record in aDataList)
                 {
-                    // Only lParam values 2 (below normal), 3 (within normal, inclusive) and 4
+                    // Only band values 2 (below normal), 3 (within normal, inclusive) and 4
                     // (above normal) count anything. Any other value returns 0. Bounds are read
                     // live from the settings, not from the copies made in Init.
-                    switch (lParam)
+                    switch (band)
                     {
                         case 2:
                             if (record.getRecordValue() < Properties.Settings.Default.glucoseNormalLow)
@@ -403,7 +403,7 @@ namespace Torvono.Record
         /// <summary>
         /// 取得血糖控制方法
         /// </summary>
-        public double getGlucoseControl(int wParam, int lParam)
+        public double getGlucoseControl(int wParam, int band)
         {
             double dResult = 0;
             int iSelectCnt = 0;
@@ -419,11 +419,11 @@ namespace Torvono.Record
                     // otherwise the postmeal bounds.
                     if (isMMOL)
                     {
-                        // lParam bands: 0 below ExLow, 1 ExLow up to Low, 2 below Low, 3 Low to
+                        // Bands: 0 below ExLow, 1 ExLow up to Low, 2 below Low, 3 Low to
                         // High inclusive, 4 above High, 5 above High up to ExHigh, 6 above ExHigh.
-                        // Bands 2 and 4 overlap bands 0–1 and 5–6, so the results for lParam 0 to
-                        // 6 do not add up to 100. Any other lParam yields 0.
-                        switch (lParam)
+                        // Bands 2 and 4 overlap bands 0–1 and 5–6, so the results for band 0 to
+                        // 6 do not add up to 100. Any other band yields 0.
+                        switch (band)
                         {
                             case 0:
                                 if (record.getRecordValue() < dGlucoseBasisPremealExLow)
@@ -471,7 +471,7 @@ namespace Torvono.Record
                     }
                     else
                     {
-                        switch (lParam)
+                        switch (band)
                         {
                             case 0:
                                 if (record.getRecordValue() < dGlucoseBasisPostmealExLow)

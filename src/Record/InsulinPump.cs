@@ -209,7 +209,7 @@ namespace Torvono.Record
             {
                 case SerialParam.CTRL_SUB_STATUS_INIT:
                     this.statusSuspend = engine.GetParamByte();
-                    // Read only to move the cursor past this byte.
+                    // The unit byte is read only to move the cursor past it.
                     engine.GetParamByte();
                     this.statusDailyPulse = engine.GetParamLong();
                     this.statusDailyMaxRate = engine.GetParamInt();
